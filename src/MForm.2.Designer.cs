@@ -22,6 +22,8 @@ namespace Simulator
             sToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             帮助ToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             toolStripMenuItem2 = new System.Windows.Forms.ToolStripMenuItem();
+            AboutToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            opToolStripMenuItem1 = new System.Windows.Forms.ToolStripMenuItem();
             groupBox1 = new System.Windows.Forms.GroupBox();
             bt_PosClr = new System.Windows.Forms.Button();
             bt_ErrorClr = new System.Windows.Forms.Button();
@@ -416,7 +418,7 @@ namespace Simulator
             // 
             // 帮助ToolStripMenuItem
             // 
-            帮助ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem2 });
+            帮助ToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] { toolStripMenuItem2, AboutToolStripMenuItem, opToolStripMenuItem1 });
             帮助ToolStripMenuItem.Name = "帮助ToolStripMenuItem";
             帮助ToolStripMenuItem.Size = new System.Drawing.Size(47, 21);
             帮助ToolStripMenuItem.Text = "Help";
@@ -427,6 +429,20 @@ namespace Simulator
             toolStripMenuItem2.Size = new System.Drawing.Size(200, 22);
             toolStripMenuItem2.Text = "Stoftware Version 1.0";
             toolStripMenuItem2.Click += toolStripMenuItem2_Click;
+            // 
+            // AboutToolStripMenuItem
+            // 
+            AboutToolStripMenuItem.Name = "AboutToolStripMenuItem";
+            AboutToolStripMenuItem.Size = new System.Drawing.Size(200, 22);
+            AboutToolStripMenuItem.Text = "About";
+            AboutToolStripMenuItem.Click += AboutToolStripMenuItem_Click;
+            // 
+            // opToolStripMenuItem1
+            // 
+            opToolStripMenuItem1.Name = "opToolStripMenuItem1";
+            opToolStripMenuItem1.Size = new System.Drawing.Size(200, 22);
+            opToolStripMenuItem1.Text = "Operation help";
+            opToolStripMenuItem1.Click += opToolStripMenuItem1_Click;
             // 
             // groupBox1
             // 

@@ -300,6 +300,8 @@ namespace Simulator
         private System.Windows.Forms.Label label76;
         private System.Windows.Forms.ToolStripMenuItem 帮助ToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem AboutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem opToolStripMenuItem1;
         private System.Windows.Forms.Button bt_PosClr;
         private string m_FileName;
     }

@@ -13,7 +13,6 @@ namespace Simulator
 	public partial class MForm : Form
 	{
         #region 定义变量                                                                   //定义变量
-		private IContainer components = null;				                               //定义C#变量
 		
 		private bool m_FileSaveComplete = true;                                            //是否保存成功，关闭软件警报之用
 	    private bool m_keyFlag = false;                                                    //控制设定区是否有按键置位                               
