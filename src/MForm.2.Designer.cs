@@ -3183,7 +3183,7 @@ namespace Simulator
             // 
             nsc1.BackColor = System.Drawing.Color.Black;
             nsc1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-            nsc1.Enabled = false;
+            nsc1.Enabled = true;
             nsc1.GridColor = System.Drawing.Color.DimGray;
             nsc1.GridHeight = 40F;
             nsc1.GridHeight2 = 40F;

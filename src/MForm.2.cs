@@ -123,7 +123,7 @@ namespace Simulator
 
         private void xStatus_StatusLabel_TextChanged(object sender, EventArgs e)
         {
-            if (xStatus_StatusLabel.Text == "Status: failure" || xStatus_StatusLabel.Text == "Status: failure")
+            if (xStatus_StatusLabel.Text == "State:Failure")
             {
                 // A failure status zeroes register 0, so the 16 written by SBQCollect does not
                 // stay in place.

@@ -198,14 +198,18 @@ namespace Simulator
                 tB_Y2Min.Text = "0";
                 tB_Y2Max.Text = "10";
 
+                // The capture runs on a background thread, so that Reset can abandon its waits.
+                Thread collectThread;
                 if (cB_TrigMode.SelectedIndex == 0)
                 {
-                    QZTrigger();
+                    collectThread = new Thread(new ThreadStart(QZTrigger));
                 }
                 else
                 {
-                    DPTrigger();
+                    collectThread = new Thread(new ThreadStart(DPTrigger));
                 }
+                collectThread.IsBackground = true;
+                collectThread.Start();
             }
             else
             {
@@ -732,7 +736,7 @@ namespace Simulator
         {
             try
             {
-                if (xStatus_StatusLabel.Text != "Com.failure！")
+                if (xStatus_StatusLabel.Text != "Com.Failure！")
                 {
                     // Runs on a background thread so that WaitOne inside ParamCollectThread does
                     // not block the UI. IsBackground means the thread does not keep the process
