@@ -194,7 +194,10 @@ namespace Simulator.Tests
         {
             try
             {
-                Ui(() => Form.Close());
+                if (!Form.IsDisposed)
+                {
+                    Ui(() => Form.Close());
+                }
                 m_ui.Join(10000);
             }
             finally
