@@ -81,7 +81,7 @@ namespace Simulator
 		private float m_gridHeightX = 250f;
 		private float m_gridInitPosX = 0f;
 		private int m_lblxPosition = 90;
-		private int m_cnt = 34;
+		private int m_cnt = 19;
 		private int Ctrl_flag = 1;
 		
 		#region 构造函数

@@ -35,9 +35,12 @@ namespace Simulator.Tests
             };
         }
 
+        private readonly System.IO.StringWriter m_writes = new System.IO.StringWriter();
+
         public MFormHarness()
         {
             lock (UiExceptions) UiExceptions.Clear();
+            Drive.Log = System.IO.TextWriter.Synchronized(m_writes);
             Drive.Start();
             ManualResetEvent shown = new ManualResetEvent(false);
             m_ui = new Thread(() =>
@@ -183,22 +186,52 @@ namespace Simulator.Tests
             WaitUntil(() => !dialog.Visible, dialog.GetType().Name + " to close");
         }
 
+        /// <summary>The registers written to the drive since the last call, in order.</summary>
+        public int[] TakeWrites()
+        {
+            lock (Drive.Log)
+            {
+                string log = m_writes.ToString();
+                m_writes.GetStringBuilder().Clear();
+                return log.Split(new[] { '\n' }, StringSplitOptions.RemoveEmptyEntries)
+                    .Select(line => int.Parse(line.Substring(line.IndexOf('(') + 1, line.IndexOf(')') - line.IndexOf('(') - 1)))
+                    .ToArray();
+            }
+        }
+
         /// <summary>Opens the port through File › Open serial port and waits for the first good poll.</summary>
         public void OpenPort()
         {
             Click("SSetTMItem");
             WaitUntil(() => Text("label_runControl") == "Read Success", "the first parameter read");
+            TakeWrites();
         }
 
         public void Dispose()
         {
             try
             {
+                // Stops the polling and keeps the exchange token, so that no thread of this
+                // window touches the port or shows a message once it is closed.
+                Set("m_StartStateFlag", false);
+                AutoResetEvent token = Get<AutoResetEvent>("commuFinishEvent");
+                DateTime end = DateTime.Now.AddSeconds(30);
+                while (!token.WaitOne(100) && DateTime.Now < end)
+                {
+                    if (Showing("MessageBoxForm"))
+                    {
+                        AnswerMessage();
+                    }
+                }
                 if (!Form.IsDisposed)
                 {
-                    Ui(() => Form.Close());
+                    Form.BeginInvoke((Action)(() => Form.Close()));
                 }
                 m_ui.Join(10000);
+                while (Showing("MessageBoxForm"))
+                {
+                    AnswerMessage();
+                }
             }
             finally
             {
