@@ -352,10 +352,15 @@ namespace Simulator
             { 
 
                 int tmpRegIndex;
-                label_runControl.Text = "Parameter writing";
-                toolStripProgressBar1.Maximum = m_cnt;
-                toolStripProgressBar1.Value = 0;
-                label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                // Controls change on the UI thread only: under Mono, changing them from this thread
+                // while the window paints corrupts memory.
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    label_runControl.Text = "Parameter writing";
+                    toolStripProgressBar1.Maximum = m_cnt;
+                    toolStripProgressBar1.Value = 0;
+                    label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                }));
                 // This list sets the send order and is also indexed below to pick each register.
                 // Inserting or moving an entry shifts every xRegIndex[n] assignment.
                 List<int> xRegIndex = new List<int>();
@@ -517,13 +522,19 @@ namespace Simulator
                     byte[] sendBytes = NewOrderCode(xRegIndex[i]);
                     DoCommuncate(xRegIndex[i], sendBytes);
 
-                    toolStripProgressBar1.Increment(1);
-                    label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                    BeginInvoke(new MethodInvoker(delegate
+                    {
+                        toolStripProgressBar1.Increment(1);
+                        label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                    }));
 
  
                 }
-                label_runControl.Text = "Parameter completion";
-                label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    label_runControl.Text = "Parameter completion";
+                    label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                }));
                 // Only a run that sends every register releases groupWriteEvent.
                 groupWriteEvent.Set();
                 

@@ -25,6 +25,7 @@ namespace Simulator
                         return;
                     }
                     Thread.Sleep(20);
+                    Application.DoEvents();
                     n = serialPort1.BytesToRead;
                 }
 
@@ -198,18 +199,14 @@ namespace Simulator
                 tB_Y2Min.Text = "0";
                 tB_Y2Max.Text = "10";
 
-                // The capture runs on a background thread, so that Reset can abandon its waits.
-                Thread collectThread;
                 if (cB_TrigMode.SelectedIndex == 0)
                 {
-                    collectThread = new Thread(new ThreadStart(QZTrigger));
+                    QZTrigger();
                 }
                 else
                 {
-                    collectThread = new Thread(new ThreadStart(DPTrigger));
+                    DPTrigger();
                 }
-                collectThread.IsBackground = true;
-                collectThread.Start();
             }
             else
             {

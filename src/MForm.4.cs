@@ -22,10 +22,15 @@ namespace Simulator
                 // The fixed wait gives the drive time to send the whole reply, since the byte
                 // count is taken only once below.
                 Thread.Sleep(2000);
-                label_runControl.Text = "Parameter reading";
-                toolStripProgressBar1.Maximum = iparamN;
-                toolStripProgressBar1.Value = 0;
-                label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                // Controls change on the UI thread only: under Mono, changing them from this thread
+                // while the window paints corrupts memory.
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                    label_runControl.Text = "Parameter reading";
+                    toolStripProgressBar1.Maximum = iparamN;
+                    toolStripProgressBar1.Value = 0;
+                    label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+                }));
                 // This snapshot fixes how many bytes are read. Bytes that arrive after this point
                 // stay in the port buffer.
                 var iNByte = serialPort1.BytesToRead;
@@ -40,6 +45,10 @@ namespace Simulator
                 {
                     buf1[i] = System.Convert.ToByte(serialPort1.ReadByte());
                 }
+                BeginInvoke(new MethodInvoker(delegate
+                {
+                try
+                {
                 // A bad header is only flagged in the status bar. Parsing still goes on, and the
                 // buttons check that status text before they send anything.
                 if (!(buf1[0] == 'I'&& buf1[1] == 'I'))
@@ -267,6 +276,13 @@ namespace Simulator
                 }
 
                 label_runControl.Text = "Read Success";
+                }
+                catch (Exception ex)
+                {
+                    MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    progressBarClear();
+                }
+                }));
             }
             catch (Exception ex)
             {

@@ -432,9 +432,11 @@ namespace Simulator
                     }
                     else
                     {
-                        xStatus_StatusLabel.Text = "Com.Failure！";
-                        xStatus_StatusLabel.Image = imageList1.Images[1];
-
+                        BeginInvoke(new MethodInvoker(delegate
+                        {
+                            xStatus_StatusLabel.Text = "Com.Failure！";
+                            xStatus_StatusLabel.Image = imageList1.Images[1];
+                        }));
                     }
                
  
@@ -933,9 +935,12 @@ namespace Simulator
         {
             
             groupWriteEvent.Set();
-            label_runControl.Text = "写入失败";
-            toolStripProgressBar1.Value = 0;
-            label_progressBar.Text = (toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                label_runControl.Text = "写入失败";
+                toolStripProgressBar1.Value = 0;
+                label_progressBar.Text = (toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
+            }));
         }
         
         #endregion
@@ -982,8 +987,13 @@ namespace Simulator
                     // indicators unchanged.
                     if (!m_StateErrorFlag)
                     {
-                        JudgeArborState(statusInt);
-                        JudgeStatusState(statusInt);
+                        // Controls change on the UI thread only: under Mono, changing them from this
+                        // thread while the window paints corrupts memory.
+                        BeginInvoke(new MethodInvoker(delegate
+                        {
+                            JudgeArborState(statusInt);
+                            JudgeStatusState(statusInt);
+                        }));
                     }
                     // The parameter collection thread starts only once, after the first poll that
                     // did not end in a communication failure.
@@ -1000,8 +1010,11 @@ namespace Simulator
                     //串口关闭或发生异常，显示通信故障以及相关的异常现象在窗口显示
                     if (xStatus_StatusLabel.Text != "State:Failure")
                     {
-                        xStatus_StatusLabel.Image = imageList1.Images[16];
-                        xStatus_StatusLabel.Text = "State:Failure";
+                        BeginInvoke(new MethodInvoker(delegate
+                        {
+                            xStatus_StatusLabel.Image = imageList1.Images[16];
+                            xStatus_StatusLabel.Text = "State:Failure";
+                        }));
                     }
                 }
                 //等待一个周期
@@ -1031,12 +1044,15 @@ namespace Simulator
                     {
                         itemsInByte[i] = Convert.ToByte(serialPort1.ReadByte());
                     }
-                    ReadReturnValueByte(itemsInByte);
+                    BeginInvoke(new MethodInvoker(delegate { ReadReturnValueByte(itemsInByte); }));
                 }
                 else
                 {
-                    xStatus_StatusLabel.Image = imageList1.Images[1];
-                    xStatus_StatusLabel.Text = "Com.Failure！";
+                    BeginInvoke(new MethodInvoker(delegate
+                    {
+                        xStatus_StatusLabel.Image = imageList1.Images[1];
+                        xStatus_StatusLabel.Text = "Com.Failure！";
+                    }));
                     m_StateErrorFlag = true;
                 }
 
