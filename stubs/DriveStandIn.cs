@@ -266,13 +266,13 @@ namespace DriveStandIn
 
         /// <summary>
         /// [0, 0], then 251 samples of channel A and 251 of channel B, 16-bit little-endian,
-        /// one sample each trace period (register 14) in milliseconds from now. Register 15 picks
-        /// the channels: low nibble A, high nibble B.
+        /// one sample each trace period (register 14, in steps of 62.5 us) from now. Register 15
+        /// picks the channels: low nibble A, high nibble B.
         /// </summary>
         private byte[] TraceReply()
         {
             byte[] reply = new byte[1006];
-            double period = Math.Max(1, Registers[14]) / 1000.0;
+            double period = Math.Max(1, Registers[14]) * 62.5e-6;
             for (int i = 0; i < 251; i++)
             {
                 short a = Sample(Registers[15] & 0x0F, i * period);
