@@ -935,7 +935,8 @@ namespace Simulator
         {
             
             groupWriteEvent.Set();
-            BeginInvoke(new MethodInvoker(delegate
+            // Shown on the UI thread, while the window is still there.
+            if (IsHandleCreated) BeginInvoke(new MethodInvoker(delegate
             {
                 label_runControl.Text = "写入失败";
                 toolStripProgressBar1.Value = 0;
@@ -1008,7 +1009,7 @@ namespace Simulator
                 catch
                 {
                     //串口关闭或发生异常，显示通信故障以及相关的异常现象在窗口显示
-                    if (xStatus_StatusLabel.Text != "State:Failure")
+                    if (xStatus_StatusLabel.Text != "State:Failure" && IsHandleCreated)
                     {
                         BeginInvoke(new MethodInvoker(delegate
                         {

@@ -26,9 +26,8 @@ namespace Simulator.Tests
 
         static MFormHarness()
         {
-            // Worker threads of MForm change controls while the UI thread paints; under Mono this
-            // now and then fails a paint with a GDI+ error. The user continues past it in the
-            // exception dialog; so does the harness, which fails on any other exception.
+            // An exception that escapes a handler would end the window's message loop; it is kept
+            // and fails the test when the harness is disposed.
             Application.ThreadException += (s, e) =>
             {
                 lock (UiExceptions) UiExceptions.Add(e.Exception);
@@ -239,8 +238,7 @@ namespace Simulator.Tests
             }
             lock (UiExceptions)
             {
-                Exception other = UiExceptions.FirstOrDefault(e => !e.StackTrace.Contains("WmPaint"));
-                Assert.True(other == null, "exception on the UI thread: " + other);
+                Assert.True(UiExceptions.Count == 0, "exception on the UI thread: " + UiExceptions.FirstOrDefault());
             }
         }
     }
