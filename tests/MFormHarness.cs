@@ -169,6 +169,11 @@ namespace Simulator.Tests
             WaitUntil(() => !form.Visible, "file dialog to close");
         }
 
+        public static string TempFile()
+        {
+            return System.IO.Path.Combine(System.IO.Path.GetTempPath(), "servo-" + Guid.NewGuid().ToString("N") + ".txt");
+        }
+
         public static T Field<T>(object owner, string field)
         {
             return (T)owner.GetType().GetField(field, Any).GetValue(owner);

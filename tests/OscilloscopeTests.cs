@@ -11,11 +11,6 @@ namespace Simulator.Tests
 {
     public class OscilloscopeTests
     {
-        private static string TempFile()
-        {
-            return Path.Combine(Path.GetTempPath(), "trace-" + Guid.NewGuid().ToString("N") + ".txt");
-        }
-
         private static void LoadTrace(MFormHarness h, string path)
         {
             IAsyncResult click = h.BeginClick("btn_loadOSC");
@@ -57,6 +52,10 @@ namespace Simulator.Tests
                     Assert.False(h.Ui(() => h.Get<Label>("lb_x2_6").Visible));
                     Assert.True(h.Ui(() => h.Get<Button>("btn_startCollect").Enabled));
                 }
+                // The trace request leaves 16 in register 0 until a failure status resets it.
+                Assert.Equal(16, h.Get<List<int>>("registerList")[0]);
+                h.Ui(() => h.Get<ToolStripStatusLabel>("xStatus_StatusLabel").Text = "State:Failure");
+                Assert.Equal(0, h.Get<List<int>>("registerList")[0]);
             }
         }
 
@@ -80,8 +79,8 @@ namespace Simulator.Tests
         [Fact]
         public void TraceLoadsWithFittedAxesAndSavesBackTheSameLines()
         {
-            string trace = TempFile();
-            string saved = TempFile();
+            string trace = MFormHarness.TempFile();
+            string saved = MFormHarness.TempFile();
             try
             {
                 string[] lines = Enumerable.Range(0, 201).Select(i => (100 + i) + " " + (-i)).ToArray();
@@ -111,7 +110,7 @@ namespace Simulator.Tests
         [Fact]
         public void EmptyTraceFileEndsInAMessage()
         {
-            string trace = TempFile();
+            string trace = MFormHarness.TempFile();
             try
             {
                 File.WriteAllText(trace, "");
@@ -133,7 +132,7 @@ namespace Simulator.Tests
         [Fact]
         public void AxisOkRefusesAMaximumNotAboveItsMinimumElseRedrawsAndResetRestores()
         {
-            string trace = TempFile();
+            string trace = MFormHarness.TempFile();
             try
             {
                 File.WriteAllLines(trace, Enumerable.Range(0, 251).Select(i => i + " " + (i % 10)).ToArray());

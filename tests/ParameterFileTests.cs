@@ -7,15 +7,10 @@ namespace Simulator.Tests
 {
     public class ParameterFileTests
     {
-        private static string TempFile()
-        {
-            return Path.Combine(Path.GetTempPath(), "servo-" + Guid.NewGuid().ToString("N") + ".txt");
-        }
-
         [Fact]
         public void SaveWritesBoxesThenRadiosAndOpenFillsThemBack()
         {
-            string path = TempFile();
+            string path = MFormHarness.TempFile();
             try
             {
                 using (MFormHarness h = new MFormHarness())
@@ -49,7 +44,7 @@ namespace Simulator.Tests
         [Fact]
         public void ShortFileKeepsTheLinesReadAndShowsAMessage()
         {
-            string path = TempFile();
+            string path = MFormHarness.TempFile();
             try
             {
                 File.WriteAllLines(path, new[] { "2000", "90", "8" });
