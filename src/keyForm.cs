@@ -1,4 +1,3 @@
-using System;
 using System.Windows.Forms;
 
 namespace Simulator
@@ -23,12 +22,6 @@ namespace Simulator
         /// Whether the entered password was right.
         /// </summary>
         public bool InputFlag { get; private set; }
-
-        private void btn_OK_Click(object sender, EventArgs e)
-        {
-            DialogResult = DialogResult.OK;
-            Close();
-        }
 
         private void InitializeComponent()
         {
@@ -60,7 +53,7 @@ namespace Simulator
             btn_OK.Size = new System.Drawing.Size(75, 23);
             btn_OK.TabIndex = 1;
             btn_OK.Text = "OK";
-            btn_OK.Click += btn_OK_Click;
+            btn_OK.DialogResult = DialogResult.OK;
             // 
             // btn_Cancel
             // 

@@ -95,11 +95,6 @@ namespace DriveStandIn
             get { return (Registers[0x50] << 16) | Registers[0x05]; }
         }
 
-        public int FeedbackPosition
-        {
-            get { lock (m_lock) { return (int)Math.Round(m_position); } }
-        }
-
         public void RaiseFault(string name)
         {
             int index = Array.IndexOf(FaultNames, name);
