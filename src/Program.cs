@@ -9,6 +9,7 @@ namespace Simulator
         static void Main()
         {
             Application.Run(new MForm());
+            Environment.Exit(0);
         }
     }
 }
