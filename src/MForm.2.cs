@@ -64,7 +64,7 @@ namespace Simulator
             {
                 // Records are 4 bytes long, starting at index 4: a tag byte with bit 7 ignored,
                 // then a high and a low data byte. The loop bound keeps index + 3 inside the
-                // array.
+                // array; a position pair is read only when its second record is there too.
                 for (int m_iHLength2 = 0x04; m_iHLength2 < (data.Length - 3); m_iHLength2 += 4)
                 {
                     if ((data[m_iHLength2] & 0x7f )== 0x61)
@@ -88,7 +88,7 @@ namespace Simulator
                         // gives 366.2 + 0.5, which shows as 367.
                         tB_MSpeed.Text = Convert.ToString(Convert.ToInt32(speedtmp * 6000 / 16384.0 + 0.5));
                     }
-                   else if (((data[m_iHLength2] &0x7f ) == 0x66) && ((data[m_iHLength2 + 4] & 0x7f) == 0x67))
+                   else if (((data[m_iHLength2] &0x7f ) == 0x66) && m_iHLength2 + 6 < data.Length && ((data[m_iHLength2 + 4] & 0x7f) == 0x67))
                     {
                         int posgivetmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
                          int posgivetmp1 = data[m_iHLength2 + 5] * 256 + data[m_iHLength2 + 6];
@@ -98,7 +98,7 @@ namespace Simulator
                          if (posgivetmp2 > 2147483647) posgivetmp2 -= 429497296;
                          tB_PosGiv.Text = Convert.ToString(posgivetmp2);
                     }
-                   else if (((data[m_iHLength2]  & 0x7f) == 0x68) && ((data[m_iHLength2 + 4]  &0x7f) == 0x69))
+                   else if (((data[m_iHLength2]  & 0x7f) == 0x68) && m_iHLength2 + 6 < data.Length && ((data[m_iHLength2 + 4]  &0x7f) == 0x69))
                    {
                        int posfdbtmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
                        int posfdbtmp1 = data[m_iHLength2 + 5] * 256 + data[m_iHLength2 + 6];
@@ -269,6 +269,8 @@ namespace Simulator
             }
             catch (Exception ex)
             {
+                // A box that is not an integer throws after the token was taken: it goes back.
+                commuFinishEvent.Set();
                 progressBarClear();
                 MessageBox.Show(ex.Message);
             }
@@ -336,6 +338,7 @@ namespace Simulator
             }
             catch (Exception ex)
             {
+                commuFinishEvent.Set();
                 progressBarClear();
                 MessageBox.Show(ex.Message);
             }
@@ -434,7 +437,7 @@ namespace Simulator
                 {
                     // Scales the limit by 2.730667 and rounds: 100 gives 273.07 + 0.5, sent as
                     // 273.
-                    registerList[xRegIndex[8]] = Convert.ToInt32(Convert.ToDouble(tB_1D_PLimit.Text) * 2.730667 + 0.5);
+                    registerList[xRegIndex[8]] = (int)(Convert.ToDouble(tB_1D_PLimit.Text) * 2.730667 + 0.5);
                 }
                 // Packs the high and low fields into one word: H 1 and L 44 give 300.
                 registerList[xRegIndex[9]] = Convert.ToInt32(tB_0A_SpdAcc_H.Text) * 256 + Convert.ToInt32(tB_0A_SpdAcc_L.Text);
@@ -863,8 +866,8 @@ namespace Simulator
                             // Each line is "A B" with one space. A line with no second value
                             // throws, which stops reading and keeps the rows loaded so far.
                             string[] values =Regex.Split(str, @" ", RegexOptions.IgnoreCase);
-                            m_IntListA.Add(Convert.ToInt32(values[0]));
                             m_IntListB.Add(Convert.ToInt32(values[1]));
+                            m_IntListA.Add(Convert.ToInt32(values[0]));
                             str = rdrr.ReadLine();
                         }
                     }

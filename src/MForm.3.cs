@@ -264,8 +264,9 @@ namespace Simulator
             {
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 // The event is also set after a failure, so a later collect or parameter read can
-                // still proceed.
+                // still proceed, and the controls locked by the start click come back.
                 commuFinishEvent.Set();
+                ControlEnable(true);
             }
         }
 
@@ -317,6 +318,7 @@ namespace Simulator
             {
                 MessageBox.Show(ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 commuFinishEvent.Set();
+                ControlEnable(true);
             }
         }
 
@@ -647,6 +649,7 @@ namespace Simulator
             // Editing stays enabled only while the key dialog reports a valid input. m_cnt is set
             // according to that result.
             m_keyFlag = a.InputFlag;
+            a.Dispose();
             if (m_keyFlag == true)
             {
                 gB_key.Enabled = true;

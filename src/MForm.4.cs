@@ -77,15 +77,14 @@ namespace Simulator
                 // always sends them.
                 for (int m = 0; m < iparamN; m++)
                 {
-                    // The offset is scaled by the pole count and divided by the encoder count
-                    // using integer arithmetic, then rounded. For example 100 * 4 * 90 / 2500 = 14
-                    // (from 14.4), and 14 + 0.5 rounds to 14 because Convert.ToInt32 rounds half
-                    // to even. A zero in tempByte[20] throws DivideByZeroException, which ends up
-                    // in the catch below.
+                    // The offset is scaled by the pole count, divided by the encoder count and
+                    // rounded. For example 100 * 4 * 90 / 2500 = 14.4 shows as 14, and 618 * 4 *
+                    // 90 / 2500 = 88.99 as 89. A zero in tempByte[20] makes Convert.ToInt32 throw,
+                    // which ends up in the catch below.
                     if (tempAVariable[m] == 0x20)
                         this.tB_20_Enc.Text = System.Convert.ToString(tempByte[20]);
                     else if (tempAVariable[m] == 0x21)
-                        this.tB_21_EnC_Offset.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[21] * tempByte[22] * 90 / tempByte[20] + 0.5));
+                        this.tB_21_EnC_Offset.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[21] * tempByte[22] * 90.0 / tempByte[20]));
                     else if (tempAVariable[m] == 0x22)
                         this.tB_22_Enc_Poles.Text = System.Convert.ToString(tempByte[22]);
 
@@ -317,12 +316,13 @@ namespace Simulator
                     System.Windows.Forms.MessageBox.Show("Serial port is not open！");
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 // A cleared groupSendFlag makes the group loop in bt_POSGive_Click abort at its
                 // next step.
                 groupSendFlag = false;
                 commuFinishEvent.Set();
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -361,13 +361,14 @@ namespace Simulator
         private void tB_Leave_type_5000To5000(object sender, EventArgs e)
         {
             TextBox d = (TextBox)sender;
+            double value;
             if (d.Text.Trim() == "")
             {
                 d.Focus();
                 d.Text = "0";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (System.Convert.ToDouble(d.Text) < -10000 || System.Convert.ToDouble(d.Text) > 10000)
+            else if (!double.TryParse(d.Text, out value) || value < -10000 || value > 10000)
             {
                 d.Focus();
                 d.Text = "0";
@@ -422,6 +423,7 @@ namespace Simulator
         {
 
             TextBox d = (TextBox)sender;
+            int value;
             if (d.Text.Trim() == "")
             {
                 d.Focus();
@@ -434,7 +436,7 @@ namespace Simulator
                 d.Text = "0";
                 MessageBox.Show("Input must be non negative integer.！");
             }
-            else if (System.Convert.ToInt32(d.Text) < 0 || System.Convert.ToInt32(d.Text) > 5000)
+            else if (!int.TryParse(d.Text, out value) || value < 0 || value > 5000)
             {
                 d.Focus();
                 d.Text = "0";
@@ -576,6 +578,7 @@ namespace Simulator
             private void tB_Leave_type1To6000(object sender, EventArgs e)
         {
             TextBox d = (TextBox)sender;
+            int value;
             if (d.Text.Trim() == "")
             {
                 d.Focus();
@@ -588,7 +591,7 @@ namespace Simulator
                 d.Text = "1";
                 MessageBox.Show("Input must be non negative integer！");
             }
-            else if (System.Convert.ToInt32(d.Text) < 1 || System.Convert.ToInt32(d.Text) > 10001)
+            else if (!int.TryParse(d.Text, out value) || value < 1 || value > 10001)
             {
                 d.Focus();
                 d.Text = "1";
@@ -602,6 +605,7 @@ namespace Simulator
         private void tB_Leave_type1To255(object sender, EventArgs e)
         {
             TextBox d = (TextBox)sender;
+            int value;
             if (d.Text.Trim() == "")
             {
                 d.Focus();
@@ -614,7 +618,7 @@ namespace Simulator
                 d.Text = "1";
                 MessageBox.Show("Input must be non negative integer！");
             }
-            else if (System.Convert.ToInt32(d.Text) < 1 || System.Convert.ToInt32(d.Text) > 255)
+            else if (!int.TryParse(d.Text, out value) || value < 1 || value > 255)
             {
                 d.Focus();
                 d.Text = "1";
@@ -682,7 +686,7 @@ namespace Simulator
                 m_start = true;
                 commuFinishEvent.WaitOne();
                 byte[] sendBytes = NewOrderCode(74);
-                DoCommuncate(83, sendBytes);
+                DoCommuncate(74, sendBytes);
                 label_runControl.Text = "Write completion";
                 return;
             }
@@ -704,7 +708,7 @@ namespace Simulator
                 m_start = true;
                 commuFinishEvent.WaitOne();
                 byte[] sendBytes = NewOrderCode(76);
-                DoCommuncate(83, sendBytes);
+                DoCommuncate(76, sendBytes);
                 label_runControl.Text = "Write completion";
                 return;
             }

@@ -106,6 +106,7 @@ namespace Simulator
 			try
 			{
 				serialPort1.PortName = keyCom.GetValue(keyCom.GetValueNames()[0]).ToString();
+				keyCom.Close();
 				// Fixed link settings: 57600 baud, 8 data bits, no parity, 1 stop bit.
 				serialPort1.BaudRate = 57600;
 				
@@ -395,22 +396,26 @@ namespace Simulator
 				}
 				else
 				{
+					// Nothing was sent: the token goes back, as after a failed send.
+					groupSendFlag = false;
+					commuFinishEvent.Set();
 					MessageBox.Show("Serial port not opened！");
 				}
 				
 			}
-			catch
+			catch (Exception ex)
 			{
 				groupSendFlag = false;
 				commuFinishEvent.Set();
+				MessageBox.Show(ex.Message);
 			}
 
 		}
 			
 
 		/// <summary>
-		/// Drains every byte available after the delay. An empty buffer marks a communication
-		/// failure.
+		/// Drains every byte available after the delay and checks them as the write's reply. An
+		/// empty buffer marks a communication failure.
 		/// </summary>
 		private void SynReceiveData(int id)
 		{
@@ -429,6 +434,7 @@ namespace Simulator
                         {
                             itemsInByte[i] = Convert.ToByte(this.serialPort1.ReadByte());
                         }
+                        WriteReturnValue(id, itemsInByte);
                     }
                     else
                     {
@@ -486,8 +492,9 @@ namespace Simulator
 		}
 		
 		/// <summary>
-		/// Checks a write reply in this order: it must be exactly 2 bytes, the first byte must
-		/// equal the register id, and the second byte must equal the first.
+		/// Checks a write reply in this order: it must be exactly 2 bytes, it must not be the
+		/// error reply (id + 128), the first byte must equal the register id, and the second byte
+		/// must equal the first.
 		/// </summary>
 		private void WriteReturnValue(int id,byte[] Inbytes)
 		{
@@ -496,14 +503,14 @@ namespace Simulator
 				throw new Exception("The write operation returns bytes not 2 bytes.");
 			}
 			
-			if(Inbytes[0] != id)
-			{
-				throw new Exception("The first byte returned from the write operation is not equal to the address byte of the currently written register.");
-			}
-			
 			if(Inbytes[0] == id + 128)
 			{
 				throw new Exception("The write operation returns the frame as Error reply！");
+			}
+			
+			if(Inbytes[0] != id)
+			{
+				throw new Exception("The first byte returned from the write operation is not equal to the address byte of the currently written register.");
 			}
 			
 			if(Inbytes[0] != Inbytes[1])
@@ -542,7 +549,8 @@ namespace Simulator
 				}
 				else
 				{
-					if(Convert.ToInt32(form.Text) < -32767 || Convert.ToInt32(form.Text) > 32767)
+					int value;
+					if(!int.TryParse(form.Text, out value) || value < -32767 || value > 32767)
 					{
 						form.Focus();
 						form.Text = "0";
@@ -578,7 +586,8 @@ namespace Simulator
 				}
 				else
 				{
-					if(Convert.ToInt32(form.Text) < 0 || Convert.ToInt32(form.Text) > 32767)
+					int value;
+					if(!int.TryParse(form.Text, out value) || value < 0 || value > 32767)
 					{
 						form.Focus();
 						form.Text = "0";
@@ -615,7 +624,8 @@ namespace Simulator
 				}
 				else
 				{
-					if(Convert.ToInt32(form.Text) < 1 || Convert.ToInt32(form.Text) > 32767)
+					int value;
+					if(!int.TryParse(form.Text, out value) || value < 1 || value > 32767)
 					{
 						form.Focus();
 						form.Text = "1";
@@ -652,7 +662,8 @@ namespace Simulator
 				}
 				else
 				{
-					if(Convert.ToInt32(form.Text) < 0 || Convert.ToInt32(form.Text) > 255)
+					int value;
+					if(!int.TryParse(form.Text, out value) || value < 0 || value > 255)
 					{
 						form.Focus();
 						form.Text = "0";
@@ -681,8 +692,8 @@ namespace Simulator
         /// <param name="dataB"></param>
         public static void WriteLog(string fileName, string dataA, string dataB)
         {
-            // Appends one line made of the two values separated by a space. Errors are swallowed,
-            // so a failed write leaves no trace.
+            // Appends one line made of the two values separated by a space. An error goes on to the
+            // caller, which stops and shows it.
             try
             {
                 StreamWriter sw = File.AppendText(fileName);
@@ -693,7 +704,7 @@ namespace Simulator
             }
             catch
             {
-
+                throw;
             }
         }
         /// <summary>
@@ -703,8 +714,8 @@ namespace Simulator
         /// <param name="data"></param>
         public static void WriteLogConfig(string fileName, string data)
         {
-            // Appends one line. Errors are swallowed, so a missing line shifts every later value
-            // when the file is loaded.
+            // Appends one line. An error goes on to the caller, which stops and shows it, as a
+            // missing line would shift every later value when the file is loaded.
             try
             {
                 StreamWriter sw = File.AppendText(fileName);
@@ -715,7 +726,7 @@ namespace Simulator
             }
             catch
             {
-
+                throw;
             }
         }
         #endregion

@@ -42,6 +42,9 @@ namespace DriveStandIn
         /// <summary>While set, frames are read but not answered, as by a drive that is off.</summary>
         public volatile bool Mute;
 
+        /// <summary>While set, writes are refused: answered with the error reply [0x80 + reg, 0x80 + reg].</summary>
+        public volatile bool Refuse;
+
         /// <summary>Where register writes are reported, or null.</summary>
         public TextWriter Log;
 
@@ -208,6 +211,10 @@ namespace DriveStandIn
             if (Log != null)
             {
                 Log.WriteLine("register 0x{0:X2} ({0}) <- {1}", reg, value);
+            }
+            if (Refuse)
+            {
+                return new byte[] { (byte)(reg + 0x80), (byte)(reg + 0x80) };
             }
             if (reg == 0 && value == 16)
             {

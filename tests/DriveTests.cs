@@ -1,6 +1,7 @@
 using System;
 using System.IO.Ports;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -66,6 +67,13 @@ namespace Simulator.Tests
                 Assert.Equal("Switch to PLC control", h.Text("bt_CtrlSwitch"));
                 // over-current, overheat, overload, encoder, over-pressure, under-pressure
                 Assert.Equal(new[] { 0, 0, 1, 1, 0, 0 }, h.Get<int[]>("flag"));
+
+                // A reply cut short after the high word of a position is parsed without error.
+                MethodInfo parse = typeof(MForm).GetMethod("ReadReturnValueByte", BindingFlags.Instance | BindingFlags.NonPublic);
+                foreach (byte tag in new byte[] { 0x66, 0x68 })
+                {
+                    h.Ui(() => parse.Invoke(h.Form, new object[] { new byte[] { 0x80, 0, 0, 0, tag, 0, 1, 0 } }));
+                }
             }
         }
 
@@ -135,6 +143,45 @@ namespace Simulator.Tests
         }
 
         [Fact]
+        public void FailedWritesAreReportedAndLeaveTheLineUsable()
+        {
+            using (MFormHarness h = new MFormHarness())
+            {
+                h.OpenPort();
+                h.Drive.Refuse = true;
+                IAsyncResult click = h.BeginClick("btn_Start");
+                Assert.Equal("The write operation returns the frame as Error reply！", MFormHarness.AnswerMessage());
+                h.Form.EndInvoke(click);
+                h.Click("btn_RunWrite");
+                Assert.Equal("The write operation returns the frame as Error reply！", MFormHarness.AnswerMessage());
+                MFormHarness.WaitUntil(() => h.Text("label_runControl") == "写入失败", "the download to stop");
+                Assert.Equal(new[] { 0, 26 }, h.TakeWrites());
+                h.Drive.Refuse = false;
+                h.Click("btn_Start");
+                Assert.Equal(1, h.Drive.Registers[0]);
+
+                // The line goes away: polling stops, the drive hangs up, then the port closes.
+                h.Set("m_StartStateFlag", false);
+                System.Threading.AutoResetEvent token = h.Get<System.Threading.AutoResetEvent>("commuFinishEvent");
+                Assert.True(token.WaitOne(10000));
+                h.Drive.Dispose();
+                token.Set();
+                click = h.BeginClick("btn_Stop");
+                Assert.NotEmpty(MFormHarness.AnswerMessage());
+                h.Form.EndInvoke(click);
+                Assert.True(token.WaitOne(10000));
+                h.Get<SerialPort>("serialPort1").Close();
+                token.Set();
+                for (int i = 0; i < 2; i++)
+                {
+                    click = h.BeginClick("btn_Stop");
+                    Assert.Equal("Serial port not opened！", MFormHarness.AnswerMessage());
+                    h.Form.EndInvoke(click);
+                }
+            }
+        }
+
+        [Fact]
         public void ControlSwitchTogglesBit5AndRunStopFollowPcControl()
         {
             using (MFormHarness h = new MFormHarness())
@@ -169,7 +216,7 @@ namespace Simulator.Tests
                 Assert.Equal(DownloadOrder.Take(19).ToArray(), h.TakeWrites());
                 Assert.Equal(1600, h.Drive.Registers[26]);
                 Assert.Equal(300, h.Drive.Registers[10]);
-                Assert.Equal(274, h.Drive.Registers[29]);
+                Assert.Equal(273, h.Drive.Registers[29]);
                 Assert.Equal(0xC4, h.Drive.Registers[2]);
                 Assert.Equal(1146, h.Drive.Registers[33]);
                 Assert.Equal("100%", h.Text("label_progressBar"));
@@ -255,6 +302,10 @@ namespace Simulator.Tests
             {
                 h.OpenPort();
                 h.Ui(() => h.Get<ComboBox>("cB_Select").SelectedIndex = 4);
+                h.SetText("tB_06_HostVRef_2", "1.5");
+                IAsyncResult click = h.BeginClick("btn_Run_S_Write");
+                Assert.NotEmpty(MFormHarness.AnswerMessage());
+                h.Form.EndInvoke(click);
                 h.SetText("tB_06_HostVRef_2", "3000");
                 h.Click("btn_Run_S_Write");
                 Assert.Equal(8192, h.Drive.Registers[0x06]);
@@ -273,6 +324,10 @@ namespace Simulator.Tests
             {
                 h.OpenPort();
                 h.Ui(() => h.Get<ComboBox>("cB_Select").SelectedIndex = 6);
+                h.SetText("tB_08_HostIqRef_2", "1.5");
+                IAsyncResult click = h.BeginClick("btn_Run_C_Write");
+                Assert.NotEmpty(MFormHarness.AnswerMessage());
+                h.Form.EndInvoke(click);
                 h.SetText("tB_08_HostIqRef_2", "-500");
                 h.Click("btn_Run_C_Write");
                 Assert.Equal(65536 - 500, h.Drive.Registers[0x08]);

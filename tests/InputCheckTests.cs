@@ -22,6 +22,7 @@ namespace Simulator.Tests
                 new[] { "tB_22_Enc_Poles", "300", "The range of input data must be between 0 and 255.！", "0" },
                 new[] { "tB_30_Cur_Rate", "301", "The range of input data must be between 0 and 300！", "0" },
                 new[] { "tB_06_HostVRef_2", "20000", "The range of input data must be between -10000 and +10000！", "0" },
+                new[] { "tB_06_HostVRef_2", "abc", "The range of input data must be between -10000 and +10000！", "0" },
                 new[] { "tB_PosGive", "3000000000", "The range of input data must be between -2147483648 and 2147483647！", "0" },
                 new[] { "tB_XMin", "abc", "tB_XMin 输入必须为整数数据！", "abc" },
                 new[] { "tB_Y1Max", "", "tB_Y1Max输入不能为空！", "" },

@@ -96,7 +96,9 @@ namespace Simulator.Tests
 
         public void Raise(string control, string onMethod, EventArgs args = null)
         {
-            Form.EndInvoke(Begin(control, onMethod, args));
+            IAsyncResult raised = Begin(control, onMethod, args);
+            Assert.True(raised.AsyncWaitHandle.WaitOne(60000), control + " did not return");
+            Form.EndInvoke(raised);
         }
 
         public IAsyncResult BeginClick(string control)

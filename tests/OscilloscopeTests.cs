@@ -52,6 +52,16 @@ namespace Simulator.Tests
                     Assert.False(h.Ui(() => h.Get<Label>("lb_x2_6").Visible));
                     Assert.True(h.Ui(() => h.Get<Button>("btn_startCollect").Enabled));
                 }
+                // A period that is not a number ends the capture with a message, the controls enabled.
+                h.SetText("tB_TrigPeriod", "x");
+                foreach (int mode in new[] { 0, 1 })
+                {
+                    h.Ui(() => h.Get<ComboBox>("cB_TrigMode").SelectedIndex = mode);
+                    IAsyncResult click = h.BeginClick("btn_startCollect");
+                    Assert.NotEmpty(MFormHarness.AnswerMessage());
+                    h.Form.EndInvoke(click);
+                    Assert.True(h.Ui(() => h.Get<Button>("btn_startCollect").Enabled));
+                }
                 // The trace request leaves 16 in register 0 until a failure status resets it.
                 Assert.Equal(16, h.Get<List<int>>("registerList")[0]);
                 h.Ui(() => h.Get<ToolStripStatusLabel>("xStatus_StatusLabel").Text = "State:Failure");
