@@ -45,9 +45,7 @@ namespace Simulator.Tests
             using (MFormHarness h = new MFormHarness())
             {
                 h.OpenPort();
-                IAsyncResult click = h.BeginClick("SerialportSetItem");
-                Assert.Equal("Serial port is not allowed to modify serial port parameters", MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.Equal("Serial port is not allowed to modify serial port parameters", h.ClickAnswering("SerialportSetItem"));
                 Assert.False(MFormHarness.Showing("SerialPortSetForm"));
             }
         }

@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -87,9 +88,7 @@ namespace Simulator.Tests
                 MFormHarness.WaitUntil(() => h.Text("xStatus_StatusLabel") == "Com.Failure！", "the communication failure");
                 foreach (string button in new[] { "btn_ReadParam", "btn_Start", "btn_RunWrite" })
                 {
-                    IAsyncResult click = h.BeginClick(button);
-                    Assert.Equal("Communication Failure", MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.Equal("Communication Failure", h.ClickAnswering(button));
                 }
                 h.Drive.Mute = false;
                 Assert.Empty(h.TakeWrites());
@@ -149,9 +148,7 @@ namespace Simulator.Tests
             {
                 h.OpenPort();
                 h.Drive.Refuse = true;
-                IAsyncResult click = h.BeginClick("btn_Start");
-                Assert.Equal("The write operation returns the frame as Error reply！", MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.Equal("The write operation returns the frame as Error reply！", h.ClickAnswering("btn_Start"));
                 h.Click("btn_RunWrite");
                 Assert.Equal("The write operation returns the frame as Error reply！", MFormHarness.AnswerMessage());
                 MFormHarness.WaitUntil(() => h.Text("label_runControl") == "写入失败", "the download to stop");
@@ -162,21 +159,17 @@ namespace Simulator.Tests
 
                 // The line goes away: polling stops, the drive hangs up, then the port closes.
                 h.Set("m_StartStateFlag", false);
-                System.Threading.AutoResetEvent token = h.Get<System.Threading.AutoResetEvent>("commuFinishEvent");
+                AutoResetEvent token = h.Get<AutoResetEvent>("commuFinishEvent");
                 Assert.True(token.WaitOne(10000));
                 h.Drive.Dispose();
                 token.Set();
-                click = h.BeginClick("btn_Stop");
-                Assert.NotEmpty(MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.NotEmpty(h.ClickAnswering("btn_Stop"));
                 Assert.True(token.WaitOne(10000));
                 h.Get<SerialPort>("serialPort1").Close();
                 token.Set();
                 for (int i = 0; i < 2; i++)
                 {
-                    click = h.BeginClick("btn_Stop");
-                    Assert.Equal("Serial port not opened！", MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.Equal("Serial port not opened！", h.ClickAnswering("btn_Stop"));
                 }
             }
         }
@@ -257,9 +250,7 @@ namespace Simulator.Tests
             {
                 h.Drive.Registers[0x31] = 15020;
                 h.OpenPort();
-                IAsyncResult click = h.BeginClick("btn_RunWrite");
-                Assert.StartsWith("The debugging software is inconsistent with the driver version", MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.StartsWith("The debugging software is inconsistent with the driver version", h.ClickAnswering("btn_RunWrite"));
                 Assert.Equal("写入失败", h.Text("label_runControl"));
                 Assert.Empty(h.TakeWrites());
             }
@@ -303,9 +294,7 @@ namespace Simulator.Tests
                 h.OpenPort();
                 h.Ui(() => h.Get<ComboBox>("cB_Select").SelectedIndex = 4);
                 h.SetText("tB_06_HostVRef_2", "1.5");
-                IAsyncResult click = h.BeginClick("btn_Run_S_Write");
-                Assert.NotEmpty(MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.NotEmpty(h.ClickAnswering("btn_Run_S_Write"));
                 h.SetText("tB_06_HostVRef_2", "3000");
                 h.Click("btn_Run_S_Write");
                 Assert.Equal(8192, h.Drive.Registers[0x06]);
@@ -325,9 +314,7 @@ namespace Simulator.Tests
                 h.OpenPort();
                 h.Ui(() => h.Get<ComboBox>("cB_Select").SelectedIndex = 6);
                 h.SetText("tB_08_HostIqRef_2", "1.5");
-                IAsyncResult click = h.BeginClick("btn_Run_C_Write");
-                Assert.NotEmpty(MFormHarness.AnswerMessage());
-                h.Form.EndInvoke(click);
+                Assert.NotEmpty(h.ClickAnswering("btn_Run_C_Write"));
                 h.SetText("tB_08_HostIqRef_2", "-500");
                 h.Click("btn_Run_C_Write");
                 Assert.Equal(65536 - 500, h.Drive.Registers[0x08]);
@@ -366,9 +353,7 @@ namespace Simulator.Tests
                 };
                 foreach (string[] c in cases)
                 {
-                    IAsyncResult click = h.BeginClick(c[0]);
-                    Assert.StartsWith(c[1], MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.StartsWith(c[1], h.ClickAnswering(c[0]));
                 }
                 Assert.Empty(h.TakeWrites());
             }

@@ -111,6 +111,15 @@ namespace Simulator.Tests
             Raise(control, "OnClick");
         }
 
+        /// <summary>Clicks the control, answers the message box the click shows and returns its text.</summary>
+        public string ClickAnswering(string control)
+        {
+            IAsyncResult click = BeginClick(control);
+            string text = AnswerMessage();
+            Form.EndInvoke(click);
+            return text;
+        }
+
         public static void WaitUntil(Func<bool> condition, string what, int timeoutMs = 20000)
         {
             DateTime end = DateTime.Now.AddMilliseconds(timeoutMs);

@@ -57,9 +57,7 @@ namespace Simulator.Tests
                 foreach (int mode in new[] { 0, 1 })
                 {
                     h.Ui(() => h.Get<ComboBox>("cB_TrigMode").SelectedIndex = mode);
-                    IAsyncResult click = h.BeginClick("btn_startCollect");
-                    Assert.NotEmpty(MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.NotEmpty(h.ClickAnswering("btn_startCollect"));
                     Assert.True(h.Ui(() => h.Get<Button>("btn_startCollect").Enabled));
                 }
                 // The trace request leaves 16 in register 0 until a failure status resets it.
@@ -151,15 +149,11 @@ namespace Simulator.Tests
                     LoadTrace(h, trace);
                     h.SetText("tB_Y1Max", "0");
                     h.SetText("tB_Y1Min", "0");
-                    IAsyncResult click = h.BeginClick("btn_1_OK");
-                    Assert.Equal("CH1Y轴设置的最小值不能大于或等于最大值！", MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.Equal("CH1Y轴设置的最小值不能大于或等于最大值！", h.ClickAnswering("btn_1_OK"));
                     h.SetText("tB_Y1Max", "1000");
                     h.SetText("tB_Y2Min", "9");
                     h.SetText("tB_Y2Max", "9");
-                    click = h.BeginClick("btn_1_OK");
-                    Assert.Equal("CH2Y轴设置的最小值不能大于或等于最大值！", MFormHarness.AnswerMessage());
-                    h.Form.EndInvoke(click);
+                    Assert.Equal("CH2Y轴设置的最小值不能大于或等于最大值！", h.ClickAnswering("btn_1_OK"));
 
                     h.SetText("tB_Y2Max", "20");
                     h.Click("btn_1_OK");
