@@ -452,7 +452,7 @@ namespace Simulator
         {
             try
             {
-                if (xStatus_StatusLabel.Text != "Communication failure！")
+                if (xStatus_StatusLabel.Text != "Communication failure！" && xStatus_StatusLabel.Text != "Com.Failure！")
                 {
                     btn_RunWrite.Enabled = false;
                     btn_ReadParam.Enabled = false;
@@ -658,7 +658,7 @@ namespace Simulator
         /// </summary>
         private void bt_ZeroPos_Click_1(object sender, EventArgs e)
         {
-            if (xStatus_StatusLabel.Text != "Communication failure！")
+            if (xStatus_StatusLabel.Text != "Communication failure！" && xStatus_StatusLabel.Text != "Com.Failure！")
             {
                 registerList[83] = 0;
                 m_start = true;
@@ -680,7 +680,7 @@ namespace Simulator
         /// </summary>
         private void bt_ErrorClr_Click(object sender, EventArgs e)
         {
-            if (xStatus_StatusLabel.Text != "Communication failure！")
+            if (xStatus_StatusLabel.Text != "Communication failure！" && xStatus_StatusLabel.Text != "Com.Failure！")
             {
                 registerList[74] = 0;
                 m_start = true;
@@ -702,7 +702,7 @@ namespace Simulator
         /// </summary>
         private void bt_PosClr_Click(object sender, EventArgs e)
         {
-            if (xStatus_StatusLabel.Text != "Communication failure！")
+            if (xStatus_StatusLabel.Text != "Communication failure！" && xStatus_StatusLabel.Text != "Com.Failure！")
             {
                 registerList[76] = 0;
                 m_start = true;

@@ -1071,9 +1071,9 @@ namespace Simulator
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message);
                 if (xStatus_StatusLabel.Text != "State:Failure")
                 {
+                    MessageBox.Show(ex.Message);
                     xStatus_StatusLabel.Image = imageList1.Images[16];
                     xStatus_StatusLabel.Text = "State:Failure";
                 }

@@ -90,8 +90,20 @@ namespace Simulator.Tests
                 {
                     Assert.Equal("Communication Failure", h.ClickAnswering(button));
                 }
+                foreach (string button in new[] { "bt_ZeroPos", "bt_ErrorClr", "bt_PosClr", "bt_POSGive" })
+                {
+                    Assert.Equal("Communication failure", h.ClickAnswering(button));
+                }
                 h.Drive.Mute = false;
                 Assert.Empty(h.TakeWrites());
+
+                // The drive hangs up while polling runs: the failure shows once, not at every poll.
+                h.Drive.Dispose();
+                Thread.Sleep(1000);
+                if (MFormHarness.Showing("MessageBoxForm")) MFormHarness.AnswerMessage();
+                Thread.Sleep(1000);
+                Assert.False(MFormHarness.Showing("MessageBoxForm"));
+                Assert.Equal("State:Failure", h.Text("xStatus_StatusLabel"));
             }
         }
 
