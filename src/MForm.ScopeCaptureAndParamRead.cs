@@ -10,7 +10,7 @@ namespace Simulator
 {
     public partial class MForm : Form
     {
-        private void SynReceiveDataSBQ()
+        private void SynReceiveDataOsc()
         {
             try
             {
@@ -201,11 +201,11 @@ namespace Simulator
 
                 if (cB_TrigMode.SelectedIndex == 0)
                 {
-                    QZTrigger();
+                    ForcedTrigger();
                 }
                 else
                 {
-                    DPTrigger();
+                    LevelTrigger();
                 }
             }
             else
@@ -214,7 +214,7 @@ namespace Simulator
             }
         }
 
-        private void QZTrigger()
+        private void ForcedTrigger()
         {
             try
             {
@@ -230,7 +230,7 @@ namespace Simulator
                 // Waits until the previous exchange has signalled commuFinishEvent before sending.
                 // Each later WaitOne waits for the reply to the step just sent.
                 commuFinishEvent.WaitOne();
-                SetStep2();                     //设定TrcDataASel，TrcDataBSel
+                SetTraceChannels();                     //设定TrcDataASel，TrcDataBSel
                 commuFinishEvent.WaitOne();     //返回
                 // m_OscSetFlag is set true before the exchange. If it reads false after the wait,
                 // the exchange is reported as an error reply.
@@ -246,7 +246,7 @@ namespace Simulator
                     return;
                 }
 
-                SetStep3();                         //设定TracePeriod
+                SetTracePeriod();                         //设定TracePeriod
                 commuFinishEvent.WaitOne();         //返回
                 if (!m_OscSetFlag)
                 {
@@ -258,7 +258,7 @@ namespace Simulator
                     return;
                 }
 
-                SBQCollect();
+                OscCollect();
             }
             catch (System.Exception ex)
             {
@@ -271,10 +271,10 @@ namespace Simulator
         }
 
         /// <summary>
-        /// This follows the same register sequence as QZTrigger. cB_TrigMode only selects which
+        /// This follows the same register sequence as ForcedTrigger. cB_TrigMode only selects which
         /// method is called.
         /// </summary>
-        private void DPTrigger()
+        private void LevelTrigger()
         {
             try
             {
@@ -288,7 +288,7 @@ namespace Simulator
 
                 m_OscSetFlag = true;
                 commuFinishEvent.WaitOne();
-                SetStep2();                     //设定TrcDataASel，TrcDataBSel
+                SetTraceChannels();                     //设定TrcDataASel，TrcDataBSel
                 commuFinishEvent.WaitOne();     //返回
                 if (!m_OscSetFlag)
                 {
@@ -300,7 +300,7 @@ namespace Simulator
                     return;
                 }
 
-                SetStep3();                         //设定TracePeriod
+                SetTracePeriod();                         //设定TracePeriod
                 commuFinishEvent.WaitOne();         //返回
                 if (!m_OscSetFlag)
                 {
@@ -312,7 +312,7 @@ namespace Simulator
                     return;
                 }
 
-                SBQCollect();
+                OscCollect();
             }
             catch (System.Exception ex)
             {
@@ -326,89 +326,89 @@ namespace Simulator
         /// Register 15 holds channel A's code in the low nibble and channel B's code in the high
         /// nibble. For example, A at index 6 (0x0B) and B at index 2 (0x30) give 0x3B.
         /// </summary>
-        private void SetStep2()         //设定TrcDataASel，TrcDataBSel
+        private void SetTraceChannels()         //设定TrcDataASel，TrcDataBSel
         {
-            int value2 = 0;
+            int value = 0;
             int index = 15;
             switch (cB_Achanel.SelectedIndex)
             {
                 case 0:
-                    value2 += 0;
+                    value += 0;
                     break;
                 case 1:
-                    value2 += 0x01;
+                    value += 0x01;
                     break;
                 case 2:
-                    value2 += 0x03;
+                    value += 0x03;
                     break;
                 case 3:
-                    value2 += 0x05;
+                    value += 0x05;
                     break;
                 case 4:
-                    value2 += 0x08;
+                    value += 0x08;
                     break;
                 case 5:
-                    value2 += 0x09;
+                    value += 0x09;
                     break;
                 case 6:
-                    value2 += 0x0B;
+                    value += 0x0B;
                     break;
                 case 7:
-                    value2 += 0x0C;
+                    value += 0x0C;
                     break;
                 case 8:
-                    value2 += 0x0E;
+                    value += 0x0E;
                     break;
                 default:
-                    value2 += 0x00;
+                    value += 0x00;
                     break;
             }
             switch (cB_Bchanel.SelectedIndex)
             {
                 case 0:
-                    value2 += 0x00;
+                    value += 0x00;
                     break;
                 case 1:
-                    value2 += 0x10;
+                    value += 0x10;
                     break;
                 case 2:
-                    value2 += 0x30;
+                    value += 0x30;
                     break;
                 case 3:
-                    value2 += 0x50;
+                    value += 0x50;
                     break;
                 case 4:
-                    value2 += 0x80;
+                    value += 0x80;
                     break;
                 case 5:
-                    value2 += 0x90;
+                    value += 0x90;
                     break;
                 case 6:
-                    value2 += 0xB0;
+                    value += 0xB0;
                     break;
                 case 7:
-                    value2 += 0xC0;
+                    value += 0xC0;
                     break;
                 case 8:
-                    value2 += 0xE0;
+                    value += 0xE0;
                     break;
                 default:
-                    value2 += 0x00;
+                    value += 0x00;
                     break;
             }
             
-            registerList[index] = value2;
+            registerList[index] = value;
             byte[] sendArray = NewOrderCode(index);
             DoCommuncate(index, sendArray);
         }
 
-        private void SetStep3()         //设定TracePeriod
+        private void SetTracePeriod()         //设定TracePeriod
         {
             // A non-numeric period makes Convert throw. The caller's catch reports it and sets the
-            // event. The same period sets the receive wait in SynReceiveDataSBQ.
-            int value2 = Convert.ToInt32(tB_TrigPeriod.Text);
+            // event. The same period sets the receive wait in SynReceiveDataOsc.
+            int value = Convert.ToInt32(tB_TrigPeriod.Text);
             int index = 14;
-            registerList[index] = value2;
+            registerList[index] = value;
 
             byte[] sendArray = NewOrderCode(index);
             DoCommuncate(index, sendArray);

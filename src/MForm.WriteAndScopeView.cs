@@ -125,7 +125,7 @@ namespace Simulator
         {
             if (xStatus_StatusLabel.Text == "State:Failure")
             {
-                // A failure status zeroes register 0, so the 16 written by SBQCollect does not
+                // A failure status zeroes register 0, so the 16 written by OscCollect does not
                 // stay in place.
                 resetRegisterList();
 
@@ -947,7 +947,7 @@ namespace Simulator
             }
         }
 
-        private void SBQCollect()
+        private void OscCollect()
         {
             try
             {
@@ -955,7 +955,7 @@ namespace Simulator
                 // back to 0 when the status label shows failure.
                 registerList[0] = 16;
                 byte[] sendBytes = NewOrderCode(0);
-                DoCommuncateSBQ(sendBytes);
+                DoCommuncateOsc(sendBytes);
             }
             catch (Exception ex)
             {   
@@ -965,7 +965,7 @@ namespace Simulator
             }
         }
 
-        private void DoCommuncateSBQ(byte[] sendBytes)
+        private void DoCommuncateOsc(byte[] sendBytes)
         {
             try
             {
@@ -979,7 +979,7 @@ namespace Simulator
                     for (int i = 0; i < m_delayTime * 100000; i++)
                     {
                     }
-                    SynReceiveDataSBQ();
+                    SynReceiveDataOsc();
                 }
                 else
                 {
