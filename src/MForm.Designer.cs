@@ -233,13 +233,13 @@ namespace Simulator
         private System.Windows.Forms.TextBox tB_32_Num;
         private System.Windows.Forms.TextBox tB_33_Den;
         private System.Windows.Forms.Label label22;
-        private System.Windows.Forms.TextBox bt_analog_dead;
+        private System.Windows.Forms.TextBox tB_34_Analog_Dead;
         private System.Windows.Forms.Button bt_ErrorClr;
         private System.Windows.Forms.GroupBox groupBox36;
         private System.Windows.Forms.GroupBox groupBox41;
         private System.Windows.Forms.RadioButton rB_01_SysCon_1_1;
         private System.Windows.Forms.RadioButton rB_01_SysCon_1_0;
-        private System.Windows.Forms.TextBox banbenhao;
+        private System.Windows.Forms.TextBox tB_31_Version;
         private System.Windows.Forms.TextBox Current_ref;
         private System.Windows.Forms.Label label36;
         private System.Windows.Forms.Label label38;

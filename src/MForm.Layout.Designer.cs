@@ -86,7 +86,7 @@ namespace Simulator
             panel1 = new System.Windows.Forms.Panel();
             groupBox3 = new System.Windows.Forms.GroupBox();
             label36 = new System.Windows.Forms.Label();
-            banbenhao = new System.Windows.Forms.TextBox();
+            tB_31_Version = new System.Windows.Forms.TextBox();
             label30 = new System.Windows.Forms.Label();
             tB_PosGiv = new System.Windows.Forms.TextBox();
             label33 = new System.Windows.Forms.Label();
@@ -122,7 +122,7 @@ namespace Simulator
             label70 = new System.Windows.Forms.Label();
             label44 = new System.Windows.Forms.Label();
             label38 = new System.Windows.Forms.Label();
-            bt_analog_dead = new System.Windows.Forms.TextBox();
+            tB_34_Analog_Dead = new System.Windows.Forms.TextBox();
             label47 = new System.Windows.Forms.Label();
             label9 = new System.Windows.Forms.Label();
             label43 = new System.Windows.Forms.Label();
@@ -1119,7 +1119,7 @@ namespace Simulator
             // 
             groupBox3.BackColor = System.Drawing.Color.CornflowerBlue;
             groupBox3.Controls.Add(label36);
-            groupBox3.Controls.Add(banbenhao);
+            groupBox3.Controls.Add(tB_31_Version);
             groupBox3.Controls.Add(label30);
             groupBox3.Controls.Add(tB_PosGiv);
             groupBox3.Controls.Add(label33);
@@ -1151,13 +1151,13 @@ namespace Simulator
             label36.TabIndex = 201;
             label36.Text = "Software version";
             // 
-            // banbenhao
+            // tB_31_Version
             // 
-            banbenhao.Location = new System.Drawing.Point(4, 45);
-            banbenhao.Name = "banbenhao";
-            banbenhao.Size = new System.Drawing.Size(88, 23);
-            banbenhao.TabIndex = 200;
-            banbenhao.Text = "Unknow";
+            tB_31_Version.Location = new System.Drawing.Point(4, 45);
+            tB_31_Version.Name = "tB_31_Version";
+            tB_31_Version.Size = new System.Drawing.Size(88, 23);
+            tB_31_Version.TabIndex = 200;
+            tB_31_Version.Text = "Unknow";
             // 
             // label30
             // 
@@ -1448,7 +1448,7 @@ namespace Simulator
             gB_key.Controls.Add(label70);
             gB_key.Controls.Add(label44);
             gB_key.Controls.Add(label38);
-            gB_key.Controls.Add(bt_analog_dead);
+            gB_key.Controls.Add(tB_34_Analog_Dead);
             gB_key.Controls.Add(label47);
             gB_key.Controls.Add(label9);
             gB_key.Controls.Add(label43);
@@ -1513,13 +1513,13 @@ namespace Simulator
             label38.TabIndex = 203;
             label38.Text = "mS";
             // 
-            // bt_analog_dead
+            // tB_34_Analog_Dead
             // 
-            bt_analog_dead.Location = new System.Drawing.Point(127, 471);
-            bt_analog_dead.Name = "bt_analog_dead";
-            bt_analog_dead.Size = new System.Drawing.Size(55, 21);
-            bt_analog_dead.TabIndex = 196;
-            bt_analog_dead.Text = "50";
+            tB_34_Analog_Dead.Location = new System.Drawing.Point(127, 471);
+            tB_34_Analog_Dead.Name = "tB_34_Analog_Dead";
+            tB_34_Analog_Dead.Size = new System.Drawing.Size(55, 21);
+            tB_34_Analog_Dead.TabIndex = 196;
+            tB_34_Analog_Dead.Text = "50";
             // 
             // label47
             // 

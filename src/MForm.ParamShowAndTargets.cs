@@ -107,17 +107,17 @@ namespace Simulator
                         this.tB_33_Den.Text = System.Convert.ToString(tempByte[31]);
 
                     else if (tempAVariable[m] == 0x34)
-                        this.bt_analog_dead.Text = System.Convert.ToString(tempByte[32]);
+                        this.tB_34_Analog_Dead.Text = System.Convert.ToString(tempByte[32]);
 
                     else if (tempAVariable[m] == 0x31)
                     {
                         // When the reply carries a version of 0, the box shows a built-in value
-                        // instead. banbenhao_temp still keeps the 0.
-                        banbenhao_temp = tempByte[25];
-                        this.banbenhao.Text = System.Convert.ToString(tempByte[25]);
-                        if (banbenhao_temp == 0)
+                        // instead. m_driveVersion still keeps the 0.
+                        m_driveVersion = tempByte[25];
+                        this.tB_31_Version.Text = System.Convert.ToString(tempByte[25]);
+                        if (m_driveVersion == 0)
                           {tempByte[25] = 0x36BA;
-                          this.banbenhao.Text = System.Convert.ToString(tempByte[25]);                   
+                          this.tB_31_Version.Text = System.Convert.ToString(tempByte[25]);                   
                          } 
                     }
                    

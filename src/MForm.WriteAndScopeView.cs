@@ -414,7 +414,7 @@ namespace Simulator
                 }
                 // This check runs after the zeroing but before anything is sent, so a failed check
                 // changes only the local registerList.
-                if (banbenhao_temp < 15030)
+                if (m_driveVersion < 15030)
                 {
                     throw new Exception("The debugging software is inconsistent with the driver version. Please replace the lower version debugging software.！");
                 }
@@ -451,7 +451,7 @@ namespace Simulator
                 // 0.5, stored as 625.
                 registerList[xRegIndex[17]] = (int)(Convert.ToDouble(tB_21_EnC_Offset.Text) * Convert.ToInt32(tB_20_Enc.Text)*4  / 360.0 / Convert.ToInt32(tB_22_Enc_Poles.Text) + 0.5);
                 registerList[xRegIndex[18]] = Convert.ToInt32(tB_22_Enc_Poles.Text);
-                registerList[xRegIndex[19]] = Convert.ToInt32(bt_analog_dead.Text);
+                registerList[xRegIndex[19]] = Convert.ToInt32(tB_34_Analog_Dead.Text);
                 registerList[xRegIndex[22]] = Convert.ToInt32(Current_ref.Text);
                 registerList[xRegIndex[23]] = Convert.ToInt32(tB_29_Pos_time.Text);
                 registerList[xRegIndex[24]] = Convert.ToInt32(tB_2a_Pos_data.Text);

@@ -18,7 +18,7 @@ namespace Simulator
 	    private bool m_keyFlag = false;                                                    //控制设定区是否有按键置位                               
 
 		private bool m_start = false;
-		private int banbenhao_temp = 15010;
+		private int m_driveVersion = 15010;
 
 		//通信锁实现不同线程间的同步
 		private AutoResetEvent commuFinishEvent = new AutoResetEvent(true);
@@ -160,7 +160,7 @@ namespace Simulator
             m_tBList.Add(tB_30_Cur_Rate);
             m_tBList.Add(tB_33_Den);
             m_tBList.Add(tB_32_Num);
-            m_tBList.Add(bt_analog_dead);
+            m_tBList.Add(tB_34_Analog_Dead);
             m_tBList.Add(tB_1A_KpP);
             m_tBList.Add(tB_1B_KdP);
 

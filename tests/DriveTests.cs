@@ -126,7 +126,7 @@ namespace Simulator.Tests
                 Assert.Equal("-3000", h.Text("tB_06_HostVRef_2"));
                 Assert.Equal("330", h.Text("tB_21_EnC_Offset"));
                 Assert.Equal("3000", h.Text("tB_1D_PLimit"));
-                Assert.Equal("15030", h.Text("banbenhao"));
+                Assert.Equal("15030", h.Text("tB_31_Version"));
                 Assert.Equal("100%", h.Text("label_progressBar"));
                 Assert.True(h.Ui(() => h.Get<RadioButton>("rB_01_SysCon_1_1").Checked && h.Get<RadioButton>("rB_01_SysCon_6_1").Checked && h.Get<RadioButton>("rB_51_Encoder_1").Checked));
 
@@ -245,7 +245,7 @@ namespace Simulator.Tests
                     h.Get<RadioButton>("rB_01_SysCon_6_1").Checked = true;
                     h.Get<RadioButton>("rB_51_Encoder_1").Checked = true;
                 });
-                h.SetText("bt_analog_dead", "77");
+                h.SetText("tB_34_Analog_Dead", "77");
                 h.Click("btn_RunWrite");
                 MFormHarness.WaitUntil(() => h.Text("label_runControl") == "Parameter completion", "the download");
                 Assert.Equal(DownloadOrder, h.TakeWrites());
