@@ -18,7 +18,7 @@ namespace Simulator
         {
             try
             {
-                short iparamN = 44;
+                short paramCount = 44;
                 // The fixed wait gives the drive time to send the whole reply, since the byte
                 // count is taken only once below.
                 Thread.Sleep(2000);
@@ -27,13 +27,13 @@ namespace Simulator
                 BeginInvoke(new MethodInvoker(delegate
                 {
                     label_runControl.Text = "Parameter reading";
-                    toolStripProgressBar1.Maximum = iparamN;
+                    toolStripProgressBar1.Maximum = paramCount;
                     toolStripProgressBar1.Value = 0;
                     label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
                 }));
                 // This snapshot fixes how many bytes are read. Bytes that arrive after this point
                 // stay in the port buffer.
-                var iNByte = serialPort1.BytesToRead;
+                var byteCount = serialPort1.BytesToRead;
 
                 byte b1 = System.Convert.ToByte(serialPort1.ReadByte());
                 // The 550-byte buffer is larger than the 2 + 44 * 4 = 178 bytes of a full reply.
@@ -41,7 +41,7 @@ namespace Simulator
                 byte[] buf1 = new byte[550];
 
                 buf1[0] = b1;
-                for (int i = 1; i < iNByte; i++)
+                for (int i = 1; i < byteCount; i++)
                 {
                     buf1[i] = System.Convert.ToByte(serialPort1.ReadByte());
                 }
@@ -57,124 +57,124 @@ namespace Simulator
                     xStatus_StatusLabel.Image = imageList1.Images[1];
                 }
 
-                int[] tempAVariable = new int[iparamN];
-                for (int i = 0; i < iparamN; i++)
+                int[] addresses = new int[paramCount];
+                for (int i = 0; i < paramCount; i++)
                 {
                     // Record i starts at offset 2 + 4 * i. Its address byte is masked to 7 bits,
                     // so 0xA0 and 0x20 are the same address.
-                    tempAVariable[i] = buf1[4 * i + 2] & 0x7f;
+                    addresses[i] = buf1[4 * i + 2] & 0x7f;
                 }
-                int[] tempByte = new int[iparamN];
-                for (int i = 0; i < iparamN; i++)
+                int[] values = new int[paramCount];
+                for (int i = 0; i < paramCount; i++)
                 {
                     // Big-endian value, for example bytes 0x01, 0x2C give 300. The range is 0 to
                     // 65535, and it is not yet sign-extended.
-                    tempByte[i] = buf1[4 * i + 3] * 256 + buf1[4 * i + 4];
+                    values[i] = buf1[4 * i + 3] * 256 + buf1[4 * i + 4];
                 }
 
                 // The address picks the field, but the value comes from a fixed record position,
-                // for example tempByte[20]. The reply must list its records in the order the drive
+                // for example values[20]. The reply must list its records in the order the drive
                 // always sends them.
-                for (int m = 0; m < iparamN; m++)
+                for (int m = 0; m < paramCount; m++)
                 {
                     // The offset is scaled by the pole count, divided by the encoder count and
                     // rounded. For example 100 * 4 * 90 / 2500 = 14.4 shows as 14, and 618 * 4 *
-                    // 90 / 2500 = 88.99 as 89. A zero in tempByte[20] makes Convert.ToInt32 throw,
+                    // 90 / 2500 = 88.99 as 89. A zero in values[20] makes Convert.ToInt32 throw,
                     // which ends up in the catch below.
-                    if (tempAVariable[m] == 0x20)
-                        this.tB_20_Enc.Text = System.Convert.ToString(tempByte[20]);
-                    else if (tempAVariable[m] == 0x21)
-                        this.tB_21_EnC_Offset.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[21] * tempByte[22] * 90.0 / tempByte[20]));
-                    else if (tempAVariable[m] == 0x22)
-                        this.tB_22_Enc_Poles.Text = System.Convert.ToString(tempByte[22]);
+                    if (addresses[m] == 0x20)
+                        this.tB_20_Enc.Text = System.Convert.ToString(values[20]);
+                    else if (addresses[m] == 0x21)
+                        this.tB_21_EnC_Offset.Text = System.Convert.ToString(System.Convert.ToInt32(values[21] * values[22] * 90.0 / values[20]));
+                    else if (addresses[m] == 0x22)
+                        this.tB_22_Enc_Poles.Text = System.Convert.ToString(values[22]);
 
-                    else if (tempAVariable[m] == 0x23)
-                        this.tB_23_485.Text = System.Convert.ToString(tempByte[40]);
-                    else if (tempAVariable[m] == 0x24)
-                        this.tB_24_T.Text = System.Convert.ToString(tempByte[41]);
-                    else if (tempAVariable[m] == 0x25)
-                        this.tB_25_C.Text = System.Convert.ToString(tempByte[42]);
-                    else if (tempAVariable[m] == 0x26)
-                        this.tB_26_X.Text = System.Convert.ToString(tempByte[43]);
+                    else if (addresses[m] == 0x23)
+                        this.tB_23_485.Text = System.Convert.ToString(values[40]);
+                    else if (addresses[m] == 0x24)
+                        this.tB_24_T.Text = System.Convert.ToString(values[41]);
+                    else if (addresses[m] == 0x25)
+                        this.tB_25_C.Text = System.Convert.ToString(values[42]);
+                    else if (addresses[m] == 0x26)
+                        this.tB_26_X.Text = System.Convert.ToString(values[43]);
 
-                    else if (tempAVariable[m] == 0x30)
-                        this.tB_30_Cur_Rate.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[24]));
+                    else if (addresses[m] == 0x30)
+                        this.tB_30_Cur_Rate.Text = System.Convert.ToString(System.Convert.ToInt32(values[24]));
 
-                    else if (tempAVariable[m] == 0x32)
-                        this.tB_32_Num.Text = System.Convert.ToString(tempByte[30]);
+                    else if (addresses[m] == 0x32)
+                        this.tB_32_Num.Text = System.Convert.ToString(values[30]);
 
-                    else if (tempAVariable[m] == 0x33)
-                        this.tB_33_Den.Text = System.Convert.ToString(tempByte[31]);
+                    else if (addresses[m] == 0x33)
+                        this.tB_33_Den.Text = System.Convert.ToString(values[31]);
 
-                    else if (tempAVariable[m] == 0x34)
-                        this.tB_34_Analog_Dead.Text = System.Convert.ToString(tempByte[32]);
+                    else if (addresses[m] == 0x34)
+                        this.tB_34_Analog_Dead.Text = System.Convert.ToString(values[32]);
 
-                    else if (tempAVariable[m] == 0x31)
+                    else if (addresses[m] == 0x31)
                     {
                         // When the reply carries a version of 0, the box shows a built-in value
                         // instead. m_driveVersion still keeps the 0.
-                        m_driveVersion = tempByte[25];
-                        this.tB_31_Version.Text = System.Convert.ToString(tempByte[25]);
+                        m_driveVersion = values[25];
+                        this.tB_31_Version.Text = System.Convert.ToString(values[25]);
                         if (m_driveVersion == 0)
-                          {tempByte[25] = 0x36BA;
-                          this.tB_31_Version.Text = System.Convert.ToString(tempByte[25]);                   
+                          {values[25] = 0x36BA;
+                          this.tB_31_Version.Text = System.Convert.ToString(values[25]);                   
                          } 
                     }
                    
-                    else if (tempAVariable[m] == 0x29)
-                        this.tB_29_Pos_time.Text = System.Convert.ToString(tempByte[33]);
-                    else if (tempAVariable[m] == 0x2a)
-                        this.tB_2a_Pos_data.Text = System.Convert.ToString(tempByte[34]);
-                    else if (tempAVariable[m] == 0x2b)
-                        this.tB_2b_Overload_time.Text = System.Convert.ToString(tempByte[35]);
-                    else if (tempAVariable[m] == 0x2c)
-                        this.Current_ref.Text = System.Convert.ToString(tempByte[23]);
+                    else if (addresses[m] == 0x29)
+                        this.tB_29_Pos_time.Text = System.Convert.ToString(values[33]);
+                    else if (addresses[m] == 0x2a)
+                        this.tB_2a_Pos_data.Text = System.Convert.ToString(values[34]);
+                    else if (addresses[m] == 0x2b)
+                        this.tB_2b_Overload_time.Text = System.Convert.ToString(values[35]);
+                    else if (addresses[m] == 0x2c)
+                        this.Current_ref.Text = System.Convert.ToString(values[23]);
 
-                    else if (tempAVariable[m] == 0x0b)
-                        this.tB_0b_can_group.Text = System.Convert.ToString(tempByte[36]);
-                    else if (tempAVariable[m] == 0x0c)
-                        this.tB_0c_re_ti.Text = System.Convert.ToString(tempByte[37]);
-                    else if (tempAVariable[m] == 0x0d)
-                        this.tB_0d_can_id.Text = System.Convert.ToString(tempByte[38]);
-                    else if (tempAVariable[m] == 0x2e)
-                        this.tB_2e_re_se.Text = System.Convert.ToString(tempByte[39]);
+                    else if (addresses[m] == 0x0b)
+                        this.tB_0b_can_group.Text = System.Convert.ToString(values[36]);
+                    else if (addresses[m] == 0x0c)
+                        this.tB_0c_re_ti.Text = System.Convert.ToString(values[37]);
+                    else if (addresses[m] == 0x0d)
+                        this.tB_0d_can_id.Text = System.Convert.ToString(values[38]);
+                    else if (addresses[m] == 0x2e)
+                        this.tB_2e_re_se.Text = System.Convert.ToString(values[39]);
 
-                    else if (tempAVariable[m] == 0x1a)
-                        this.tB_1A_KpP.Text = System.Convert.ToString(tempByte[16]);
-                    else if (tempAVariable[m] == 0x1b)
-                        this.tB_1B_KdP.Text = System.Convert.ToString(tempByte[17]);
-                    else if (tempAVariable[m] == 0x1c)
-                        this.tB_1C_KfP.Text = System.Convert.ToString(tempByte[18]);
+                    else if (addresses[m] == 0x1a)
+                        this.tB_1A_KpP.Text = System.Convert.ToString(values[16]);
+                    else if (addresses[m] == 0x1b)
+                        this.tB_1B_KdP.Text = System.Convert.ToString(values[17]);
+                    else if (addresses[m] == 0x1c)
+                        this.tB_1C_KfP.Text = System.Convert.ToString(values[18]);
 
-                    else if (tempAVariable[m] == 0x40)
-                        this.tB_40_KpV1.Text = System.Convert.ToString(tempByte[26]);
-                    else if (tempAVariable[m] == 0x41)
-                        this.tB_41_KiV1.Text = System.Convert.ToString(tempByte[27]);
-                    else if (tempAVariable[m] == 0x42)
-                        this.tB_42_KdV1.Text = System.Convert.ToString(tempByte[28]);
+                    else if (addresses[m] == 0x40)
+                        this.tB_40_KpV1.Text = System.Convert.ToString(values[26]);
+                    else if (addresses[m] == 0x41)
+                        this.tB_41_KiV1.Text = System.Convert.ToString(values[27]);
+                    else if (addresses[m] == 0x42)
+                        this.tB_42_KdV1.Text = System.Convert.ToString(values[28]);
 
-                    else if (tempAVariable[m] == 0x16)
-                        this.tB_16_KpIq.Text = System.Convert.ToString(tempByte[13]);
-                    else if (tempAVariable[m] == 0x17)
-                        this.tB_17_KiIq.Text = System.Convert.ToString(tempByte[14]);
+                    else if (addresses[m] == 0x16)
+                        this.tB_16_KpIq.Text = System.Convert.ToString(values[13]);
+                    else if (addresses[m] == 0x17)
+                        this.tB_17_KiIq.Text = System.Convert.ToString(values[14]);
                  
-                    else if (tempAVariable[m] == 0x1d)
+                    else if (addresses[m] == 0x1d)
                     {
                         // Raw counts are scaled by 0.366211 and rounded, for example 2731 gives
                         // about 1000. A result of 0 is shown as 1, which is the smallest value the
                         // 1-to-N validators accept.
-                        this.tB_1D_PLimit.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[19] * 0.366211));
+                        this.tB_1D_PLimit.Text = System.Convert.ToString(System.Convert.ToInt32(values[19] * 0.366211));
                         if (tB_1D_PLimit.Text == "0")
                             tB_1D_PLimit.Text = "1";
                     }
-                    else if (tempAVariable[m] == 0x09)
+                    else if (addresses[m] == 0x09)
                     {
                         // These take the raw high and low bytes of record 7 (buffer offsets 31 and
                         // 32), not its combined 16-bit value.
                         this.tB_09_PosAcc_H.Text = System.Convert.ToString(buf1[31]);
                         this.tB_09_PosAcc_L.Text = System.Convert.ToString(buf1[32]);
                     }
-                    else if (tempAVariable[m] == 0x0a)
+                    else if (addresses[m] == 0x0a)
                     {
                         // These take the raw high and low bytes of record 8 (buffer offsets 35 and
                         // 36).
@@ -182,11 +182,11 @@ namespace Simulator
                         this.tB_0A_SpdAcc_L.Text = System.Convert.ToString(buf1[36]);
                     }
 
-                    else if (tempAVariable[m] == 0x36)
+                    else if (addresses[m] == 0x36)
                     {
                         // Bit 1 of record 0 picks one of the two radio buttons. Both buttons are
                         // set explicitly so that exactly one is checked.
-                        if ((tempByte[0] & 2) == 0x02)
+                        if ((values[0] & 2) == 0x02)
                         {
                             this.rB_01_SysCon_1_0.Checked = false;
                             this.rB_01_SysCon_1_1.Checked = true;
@@ -197,7 +197,7 @@ namespace Simulator
                             this.rB_01_SysCon_1_1.Checked = false;
                         }
                         // Bit 6 of the same record drives the second radio pair.
-                        if ((tempByte[0] & 0x40) == 0x40)
+                        if ((values[0] & 0x40) == 0x40)
                         {
                             this.rB_01_SysCon_6_0.Checked = false;
                             this.rB_01_SysCon_6_1.Checked = true;
@@ -209,10 +209,10 @@ namespace Simulator
                         }
                     }
 
-                    else if (tempAVariable[m] == 0x51)
+                    else if (addresses[m] == 0x51)
                     {
                         // Index 49-20 is record 29. Only its bit 0 is used.
-                        if ((tempByte[49-20] & 0x01) == 0x00)
+                        if ((values[49-20] & 0x01) == 0x00)
                         {
                             this.rB_51_Encoder_0.Checked = true;
                             this.rB_51_Encoder_1.Checked = false;
@@ -224,48 +224,48 @@ namespace Simulator
                         }
                     }
 
-                    else if (tempAVariable[m] == 0x02)
+                    else if (addresses[m] == 0x02)
                     {
                         // Only these seven codes change the mode box. Any other code leaves the
                         // previous text showing.
-                        if (tempByte[1] == 0xc0)
+                        if (values[1] == 0xc0)
                         {
                             this.cB_Select.Text = "Pos.mode -EX-Pulse Input";
                         }
-                        else if (tempByte[1] == 0xd0)
+                        else if (values[1] == 0xd0)
                             this.cB_Select.Text = "Pos.mode - PC Digital Input";
-                        else if (tempByte[1] == 0xf0)
+                        else if (values[1] == 0xf0)
                             this.cB_Select.Text = "Pos.mode - EX-Analog Input";
 
-                        else if (tempByte[1] == 0xcc)
+                        else if (values[1] == 0xcc)
                             this.cB_Select.Text = "Speed mode - EX-Analog Input";
-                        else if (tempByte[1] == 0xc4)
+                        else if (values[1] == 0xc4)
                             this.cB_Select.Text = "Speed mode - PC Digital Input";
 
-                        else if (tempByte[1] == 0xc3)
+                        else if (values[1] == 0xc3)
                             this.cB_Select.Text = "Torque mode - EX-Analog Input";
-                        else if (tempByte[1] == 0xc1)
+                        else if (values[1] == 0xc1)
                             this.cB_Select.Text = "Torque mode - PC Digital Input";
 
                     }
-                    else if (tempAVariable[m] == 0x06)
+                    else if (addresses[m] == 0x06)
                     {
                         // Converts the unsigned 16-bit value to signed: 65535 becomes -1 and 32768
                         // becomes -32768.
-                        if (tempByte[4] > 32767)
+                        if (values[4] > 32767)
                         {
-                            tempByte[4] = tempByte[4] - 0xffff - 1;
+                            values[4] = values[4] - 0xffff - 1;
                             // Scales so that 16384 maps to 6000. The integer division truncates
                             // toward zero before the ±0.5 and rounding, so 16384 gives 6000 and
                             // -8192 gives -3000.
-                            this.tB_06_HostVRef_2.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[4] * 6000 / 16384 - 0.5));
+                            this.tB_06_HostVRef_2.Text = System.Convert.ToString(System.Convert.ToInt32(values[4] * 6000 / 16384 - 0.5));
                         }
                         else
-                            this.tB_06_HostVRef_2.Text = System.Convert.ToString(System.Convert.ToInt32(tempByte[4] * 6000 / 16384 + 0.5));
+                            this.tB_06_HostVRef_2.Text = System.Convert.ToString(System.Convert.ToInt32(values[4] * 6000 / 16384 + 0.5));
                     }
-                    else if (tempAVariable[m] == 0x08)
+                    else if (addresses[m] == 0x08)
                     {
-                        this.tB_08_HostIqRef_2.Text = System.Convert.ToString(tempByte[6]);
+                        this.tB_08_HostIqRef_2.Text = System.Convert.ToString(values[6]);
                     }
 
                     label_runControl.Text = "Read Par.";
@@ -332,23 +332,23 @@ namespace Simulator
         /// </summary>
         private void tB_30_Cur_Rate_Leave(object sender, EventArgs e)
         {
-            TextBox d = (TextBox)sender;
-            if (d.Text.Trim() == "")
+            TextBox textBox = (TextBox)sender;
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(d.Text, @"^-?\d+$"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"^-?\d+$"))
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input must be an integer！");
             }
-            else if (System.Convert.ToDouble(d.Text) < 0 || System.Convert.ToDouble(d.Text) > 300)
+            else if (System.Convert.ToDouble(textBox.Text) < 0 || System.Convert.ToDouble(textBox.Text) > 300)
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("The range of input data must be between 0 and 300！");
             }
         }
@@ -360,18 +360,18 @@ namespace Simulator
         }
         private void tB_Leave_type_5000To5000(object sender, EventArgs e)
         {
-            TextBox d = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             double value;
-            if (d.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!double.TryParse(d.Text, out value) || value < -10000 || value > 10000)
+            else if (!double.TryParse(textBox.Text, out value) || value < -10000 || value > 10000)
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("The range of input data must be between -10000 and +10000！");
             }
         }
@@ -422,24 +422,24 @@ namespace Simulator
         private void tB_Leave_type0To5000(object sender, EventArgs e)
         {
 
-            TextBox d = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             int value;
-            if (d.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(d.Text, @"^\d+$"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"^\d+$"))
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input must be non negative integer.！");
             }
-            else if (!int.TryParse(d.Text, out value) || value < 0 || value > 5000)
+            else if (!int.TryParse(textBox.Text, out value) || value < 0 || value > 5000)
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("The range of input data must be between 0 and 255！");
             }
         }
@@ -466,21 +466,21 @@ namespace Simulator
                     btn_Start.Enabled = false;
                     if (cB_Select.SelectedIndex == 1)
                     {
-                        long low_Speed = System.Convert.ToInt64(tB_PosGive.Text);
+                        long position = System.Convert.ToInt64(tB_PosGive.Text);
 
-                        if (low_Speed < 0)
+                        if (position < 0)
                         {
                             // Negative targets are sent as 32-bit two's complement. For example -1
                             // becomes 4294967295, which splits into 65535 and 65535.
-                            low_Speed = System.Convert.ToInt64(low_Speed + 4294967296 );//4294967296 = 65536 * 65536
+                            position = System.Convert.ToInt64(position + 4294967296 );//4294967296 = 65536 * 65536
                         }
                         // For example 100000 splits into high 1 and low 34464.
-                        int temphongfaSpeed = System.Convert.ToInt32(low_Speed / 65536);
-                        int templofaSpeed  = System.Convert.ToInt32(low_Speed % 65536);
+                        int positionHigh = System.Convert.ToInt32(position / 65536);
+                        int positionLow  = System.Convert.ToInt32(position % 65536);
 
 
-                        int[] tempIList = {temphongfaSpeed , templofaSpeed};
-                        int[] tempLList = { 0x50, 0x05 };
+                        int[] words = {positionHigh , positionLow};
+                        int[] registers = { 0x50, 0x05 };
 
                         label_runControl.Text = "Target location writting";
                         toolStripProgressBar1.Maximum = 2;
@@ -504,8 +504,8 @@ namespace Simulator
                                 progressBarClear();
                                 return;
                             }
-                            byte[] sendBytes = OrderCodeWrite(tempLList[i], tempIList[i]);
-                            DoCommuncate(tempLList[i], sendBytes);
+                            byte[] sendBytes = OrderCodeWrite(registers[i], words[i]);
+                            DoCommuncate(registers[i], sendBytes);
                             toolStripProgressBar1.Increment(1);
                             label_progressBar.Text = Convert.ToString(toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum) + "%";
                         }
@@ -550,24 +550,24 @@ namespace Simulator
         /// </summary>
         private void tB_PosGive_Leave(object sender, EventArgs e)
         {
-            TextBox d = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             long posValue;
-            if (d.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(d.Text, @"^-?\d+$"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"^-?\d+$"))
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("Input must be non negative integer！");
             }
-            else if (!long.TryParse(d.Text, out posValue) || posValue < int.MinValue || posValue > int.MaxValue)
+            else if (!long.TryParse(textBox.Text, out posValue) || posValue < int.MinValue || posValue > int.MaxValue)
             {
-                d.Focus();
-                d.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 MessageBox.Show("The range of input data must be between -2147483648 and 2147483647！");
             }
         }
@@ -577,24 +577,24 @@ namespace Simulator
             /// </summary>
             private void tB_Leave_type1To6000(object sender, EventArgs e)
         {
-            TextBox d = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             int value;
-            if (d.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(d.Text, @"^-?\d+$"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"^-?\d+$"))
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("Input must be non negative integer！");
             }
-            else if (!int.TryParse(d.Text, out value) || value < 1 || value > 10001)
+            else if (!int.TryParse(textBox.Text, out value) || value < 1 || value > 10001)
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("The range of input data must be between 1 and 10000！");
             }
         }
@@ -604,24 +604,24 @@ namespace Simulator
         /// </summary>
         private void tB_Leave_type1To255(object sender, EventArgs e)
         {
-            TextBox d = (TextBox)sender;
+            TextBox textBox = (TextBox)sender;
             int value;
-            if (d.Text.Trim() == "")
+            if (textBox.Text.Trim() == "")
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("Input can not be empty！");
             }
-            else if (!System.Text.RegularExpressions.Regex.IsMatch(d.Text, @"^-?\d+$"))
+            else if (!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text, @"^-?\d+$"))
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("Input must be non negative integer！");
             }
-            else if (!int.TryParse(d.Text, out value) || value < 1 || value > 255)
+            else if (!int.TryParse(textBox.Text, out value) || value < 1 || value > 255)
             {
-                d.Focus();
-                d.Text = "1";
+                textBox.Focus();
+                textBox.Text = "1";
                 MessageBox.Show("The range of input data must be between 1 and 255！");
             }
         }

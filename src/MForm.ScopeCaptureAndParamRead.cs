@@ -644,12 +644,12 @@ namespace Simulator
 
         private void btn_ParamWrite_Click(object sender, EventArgs e)
         {
-            keyForm a = new keyForm();
-            a.ShowDialog();
+            keyForm keyDialog = new keyForm();
+            keyDialog.ShowDialog();
             // Editing stays enabled only while the key dialog reports a valid input. m_cnt is set
             // according to that result.
-            m_keyFlag = a.InputFlag;
-            a.Dispose();
+            m_keyFlag = keyDialog.InputFlag;
+            keyDialog.Dispose();
             if (m_keyFlag == true)
             {
                 gB_key.Enabled = true;
@@ -702,30 +702,30 @@ namespace Simulator
 
         private void tB_Leave_Type0to255(object sender, EventArgs e)
         {
-            TextBox m_tB = (TextBox)sender;
-            if (m_tB.Text.Trim() == "")
+            TextBox textBox = (TextBox)sender;
+            if (textBox.Text.Trim() == "")
             {
                 // Focus is returned to the box and its text is reset to "0" before the message is
                 // shown.
-                m_tB.Focus();
-                m_tB.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 System.Windows.Forms.MessageBox.Show("Input can not be empty.！");
                 return;
             }
             // The regex rejects signs, spaces and decimals. TryParse then catches digit strings
             // too long for an int.
-            if (!Regex.IsMatch(m_tB.Text, "^\\d+$"))
+            if (!Regex.IsMatch(textBox.Text, "^\\d+$"))
             {
-                m_tB.Focus();
-                m_tB.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 System.Windows.Forms.MessageBox.Show("Input must be non negative integer.！");
                 return;
             }
             int value;
-            if (!int.TryParse(m_tB.Text, out value) || value < 0 || value > 255)
+            if (!int.TryParse(textBox.Text, out value) || value < 0 || value > 255)
             {
-                m_tB.Focus();
-                m_tB.Text = "0";
+                textBox.Focus();
+                textBox.Text = "0";
                 System.Windows.Forms.MessageBox.Show("The range of input data must be between 0 and 255.！");
                 return;
             }

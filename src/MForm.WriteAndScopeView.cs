@@ -65,43 +65,43 @@ namespace Simulator
                 // Records are 4 bytes long, starting at index 4: a tag byte with bit 7 ignored,
                 // then a high and a low data byte. The loop bound keeps index + 3 inside the
                 // array; a position pair is read only when its second record is there too.
-                for (int m_iHLength2 = 0x04; m_iHLength2 < (data.Length - 3); m_iHLength2 += 4)
+                for (int offset = 0x04; offset < (data.Length - 3); offset += 4)
                 {
-                    if ((data[m_iHLength2] & 0x7f )== 0x61)
+                    if ((data[offset] & 0x7f )== 0x61)
                     {
                         // Voltage is shown as the raw unsigned word, with no scaling.
-                        tB_Volt.Text = Convert.ToString(data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2]);
+                        tB_Volt.Text = Convert.ToString(data[offset + 1] * 256 + data[offset + 2]);
                     }
-                    else if ((data[m_iHLength2]  & 0x7f)== 0x62)
+                    else if ((data[offset]  & 0x7f)== 0x62)
                     {
-                        int currenttmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
+                        int currenttmp = data[offset + 1] * 256 + data[offset + 2];
                         // Current arrives in hundredths: raw 1234 shows as 12.34.
                         double currentdouble = Convert.ToDouble(currenttmp) / 100;
                         tB_Current.Text = Convert.ToString(currentdouble);
                     }
-                    else if ((data[m_iHLength2]  &0x7f) == 0x64)
+                    else if ((data[offset]  &0x7f) == 0x64)
                     {
-                        int speedtmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
+                        int speedtmp = data[offset + 1] * 256 + data[offset + 2];
                         // Reads the unsigned 16-bit word as signed, so 65535 becomes -1.
                         if (speedtmp > 32767) speedtmp -= 65536;
                         // Scales drive units to display speed at 16384 units per 6000. Raw 1000
                         // gives 366.2 + 0.5, which shows as 367.
                         tB_MSpeed.Text = Convert.ToString(Convert.ToInt32(speedtmp * 6000 / 16384.0 + 0.5));
                     }
-                   else if (((data[m_iHLength2] &0x7f ) == 0x66) && m_iHLength2 + 6 < data.Length && ((data[m_iHLength2 + 4] & 0x7f) == 0x67))
+                   else if (((data[offset] &0x7f ) == 0x66) && offset + 6 < data.Length && ((data[offset + 4] & 0x7f) == 0x67))
                     {
-                        int posgivetmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
-                         int posgivetmp1 = data[m_iHLength2 + 5] * 256 + data[m_iHLength2 + 6];
+                        int posgivetmp = data[offset + 1] * 256 + data[offset + 2];
+                         int posgivetmp1 = data[offset + 5] * 256 + data[offset + 6];
                          // Joins the two 16-bit words from records 0x66 (high) and 0x67 (low) into
                          // one value: high 1 and low 2 give 65538.
                          int posgivetmp2 = posgivetmp * 65536 + posgivetmp1;
                          if (posgivetmp2 > 2147483647) posgivetmp2 -= 429497296;
                          tB_PosGiv.Text = Convert.ToString(posgivetmp2);
                     }
-                   else if (((data[m_iHLength2]  & 0x7f) == 0x68) && m_iHLength2 + 6 < data.Length && ((data[m_iHLength2 + 4]  &0x7f) == 0x69))
+                   else if (((data[offset]  & 0x7f) == 0x68) && offset + 6 < data.Length && ((data[offset + 4]  &0x7f) == 0x69))
                    {
-                       int posfdbtmp = data[m_iHLength2 + 1] * 256 + data[m_iHLength2 + 2];
-                       int posfdbtmp1 = data[m_iHLength2 + 5] * 256 + data[m_iHLength2 + 6];
+                       int posfdbtmp = data[offset + 1] * 256 + data[offset + 2];
+                       int posfdbtmp1 = data[offset + 5] * 256 + data[offset + 6];
                        // Same high/low word pairing as the given position, but from records 0x68
                        // and 0x69.
                        int posfdbtmp2 = posfdbtmp * 65536 + posfdbtmp1;
@@ -354,7 +354,7 @@ namespace Simulator
             try
             { 
 
-                int tmpRegIndex;
+                int modeCode;
                 // Controls change on the UI thread only: under Mono, changing them from this thread
                 // while the window paints corrupts memory.
                 BeginInvoke(new MethodInvoker(delegate
@@ -479,32 +479,32 @@ namespace Simulator
                 switch (cB_Select.SelectedIndex)
                 {
                     case 0:
-                        tmpRegIndex = 0xC0;//si
+                        modeCode = 0xC0;//si
                         break;
                     case 1:
-                        tmpRegIndex = 0xD0;//sv
+                        modeCode = 0xD0;//sv
                         break;
                     case 2:
-                        tmpRegIndex = 0xF0;//sp
+                        modeCode = 0xF0;//sp
                         break;
                     case 3:
-                        tmpRegIndex = 0xCC;//ss
+                        modeCode = 0xCC;//ss
                         break;
                     case 4:
-                        tmpRegIndex = 0xC4;//sv1
+                        modeCode = 0xC4;//sv1
                         break;
                     case 5:
-                        tmpRegIndex = 0XC3;//sp1
+                        modeCode = 0XC3;//sp1
                         break;
                     case 6:
-                        tmpRegIndex = 0XC1;//TQ1
+                        modeCode = 0XC1;//TQ1
                         break;
 
                     default:
-                        tmpRegIndex = 0xC0;
+                        modeCode = 0xC0;
                         break;
                 }
-                registerList[xRegIndex[11]] = tmpRegIndex;
+                registerList[xRegIndex[11]] = modeCode;
                 groupSendFlag = true;
  
                 // Sends the first m_cnt entries of the list. m_cnt must not exceed the 34 entries
@@ -807,27 +807,27 @@ namespace Simulator
 
         private void btn_saveOSC_Click(object sender, EventArgs e)
         {
-            SaveFileDialog ofd_get = new SaveFileDialog();
-            ofd_get.InitialDirectory = Environment.CurrentDirectory;
-            ofd_get.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
-            ofd_get.FilterIndex = 1;
-            ofd_get.RestoreDirectory = true;
+            SaveFileDialog sfd = new SaveFileDialog();
+            sfd.InitialDirectory = Environment.CurrentDirectory;
+            sfd.Filter = "txt files (*.txt)|*.txt|All files (*.*)|*.*";
+            sfd.FilterIndex = 1;
+            sfd.RestoreDirectory = true;
  
-            if (ofd_get.ShowDialog() == DialogResult.OK)
+            if (sfd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
-                    StreamWriter scpt;
+                    StreamWriter sw;
                     // Creating the file first leaves it empty, so the rows written below are its
                     // only content.
-                    scpt = System.IO.File.CreateText(ofd_get.FileName);
-                    scpt.Flush();
-                    scpt.Close();
+                    sw = System.IO.File.CreateText(sfd.FileName);
+                    sw.Flush();
+                    sw.Close();
                     // Rows pair m_IntListA and m_IntListB by index, so B must hold at least as
                     // many samples as A.
                     for (int i = 0; i < m_IntListA.Count; i++)
                     {
-                        WriteLog(ofd_get.FileName, m_IntListA[i].ToString(), m_IntListB[i].ToString());
+                        WriteLog(sfd.FileName, m_IntListA[i].ToString(), m_IntListB[i].ToString());
                     }
                 }
                 catch (Exception ex)
@@ -839,28 +839,28 @@ namespace Simulator
 
         private void btn_loadOSC_Click(object sender, EventArgs e)
         {
-            OpenFileDialog ofd_get = new OpenFileDialog();
-            ofd_get.InitialDirectory = Environment.CurrentDirectory;
-            ofd_get.Filter = "txt files (*.txt)|*.txt";
-            ofd_get.FilterIndex = 2;
-            ofd_get.RestoreDirectory = true;
+            OpenFileDialog ofd = new OpenFileDialog();
+            ofd.InitialDirectory = Environment.CurrentDirectory;
+            ofd.Filter = "txt files (*.txt)|*.txt";
+            ofd.FilterIndex = 2;
+            ofd.RestoreDirectory = true;
 
-            if (ofd_get.ShowDialog() == DialogResult.OK)
+            if (ofd.ShowDialog() == DialogResult.OK)
             {
                 try
                 {
                     m_IntListA.Clear();
                     m_IntListB.Clear();
                     string str;
-                    StreamReader rdrr = null;
+                    StreamReader sr = null;
                     try
                     {
-                        if (!System.IO.File.Exists(ofd_get.FileName))
+                        if (!System.IO.File.Exists(ofd.FileName))
                         {
                             throw new Exception("指定位置文件不存在");
                         }
-                        rdrr = new StreamReader(ofd_get.FileName);
-                        str = rdrr.ReadLine();
+                        sr = new StreamReader(ofd.FileName);
+                        str = sr.ReadLine();
                         while (str != null)
                         {
                             // Each line is "A B" with one space. A line with no second value
@@ -868,7 +868,7 @@ namespace Simulator
                             string[] values =Regex.Split(str, @" ", RegexOptions.IgnoreCase);
                             m_IntListB.Add(Convert.ToInt32(values[1]));
                             m_IntListA.Add(Convert.ToInt32(values[0]));
-                            str = rdrr.ReadLine();
+                            str = sr.ReadLine();
                         }
                     }
                     catch (Exception ex)
@@ -877,9 +877,9 @@ namespace Simulator
                     }
                     finally
                     {
-                        if (rdrr != null)
+                        if (sr != null)
                         {
-                            rdrr.Close();
+                            sr.Close();
                         }
                     }
                     // An empty file leaves the lists empty, so this index throws and the outer

@@ -291,10 +291,10 @@ namespace Simulator
 
 		private void sToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			DelaySetForm laySetForm = new DelaySetForm(m_delayTime);
-			laySetForm.ShowDialog();
+			DelaySetForm delaySetForm = new DelaySetForm(m_delayTime);
+			delaySetForm.ShowDialog();
 			// The delay dialog's value feeds the busy wait in DoCommuncate.
-			m_delayTime = laySetForm.DelayTime;
+			m_delayTime = delaySetForm.DelayTime;
 		}
 		
 		private void AboutToolStripMenuItem_Click(object sender, EventArgs e)
@@ -530,30 +530,30 @@ namespace Simulator
 		/// <param name="e"></param>
 		private void tB_Leave_type_32767To32767(object sender,EventArgs e)
 		{
-			TextBox form = (TextBox)sender;
+			TextBox textBox = (TextBox)sender;
 			//如果为空不允许
-			if(form.Text.Trim() == "")
+			if(textBox.Text.Trim() == "")
 			{
-				form.Focus();
-				form.Text = "0";
+				textBox.Focus();
+				textBox.Text = "0";
 				MessageBox.Show("输入不能为空！");
 			}
 			else
 			{
 				//正则表达式
-				if(!System.Text.RegularExpressions.Regex.IsMatch(form.Text,"^-?\\d+$"))
+				if(!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text,"^-?\\d+$"))
 				{
-					form.Focus();
-					form.Text = "0";
+					textBox.Focus();
+					textBox.Text = "0";
 					MessageBox.Show("输入必须为整数！");
 				}
 				else
 				{
 					int value;
-					if(!int.TryParse(form.Text, out value) || value < -32767 || value > 32767)
+					if(!int.TryParse(textBox.Text, out value) || value < -32767 || value > 32767)
 					{
-						form.Focus();
-						form.Text = "0";
+						textBox.Focus();
+						textBox.Text = "0";
 						MessageBox.Show("输入数据取值范围必须在-32767至32767之间！");
 					}
 				}
@@ -567,30 +567,30 @@ namespace Simulator
 		/// <param name="e"></param>
 		private void tB_Leave_type0To32767(object sender,EventArgs e)
 		{
-			TextBox form = (TextBox)sender;
+			TextBox textBox = (TextBox)sender;
 			//如果为空不允许
-			if(form.Text.Trim() == "")
+			if(textBox.Text.Trim() == "")
 			{
-				form.Focus();
-				form.Text = "0";
+				textBox.Focus();
+				textBox.Text = "0";
 				MessageBox.Show("输入不能为空！");
 			}
 			else
 			{
 				//正则表达式
-				if(!System.Text.RegularExpressions.Regex.IsMatch(form.Text,"^\\d+$"))
+				if(!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text,"^\\d+$"))
 				{
-					form.Focus();
-					form.Text = "0";
+					textBox.Focus();
+					textBox.Text = "0";
 					MessageBox.Show("输入必须为非负整数！");
 				}
 				else
 				{
 					int value;
-					if(!int.TryParse(form.Text, out value) || value < 0 || value > 32767)
+					if(!int.TryParse(textBox.Text, out value) || value < 0 || value > 32767)
 					{
-						form.Focus();
-						form.Text = "0";
+						textBox.Focus();
+						textBox.Text = "0";
 						MessageBox.Show("输入数据取值范围必须在0至32767之间！");
 					}
 				}
@@ -605,30 +605,30 @@ namespace Simulator
 		/// <param name="e"></param>
 		private void tB_Leave_type1To32767(object sender,EventArgs e)
 		{
-			TextBox form = (TextBox)sender;
+			TextBox textBox = (TextBox)sender;
 			//如果为空不允许
-			if(form.Text.Trim() == "")
+			if(textBox.Text.Trim() == "")
 			{
-				form.Focus();
-				form.Text = "1";
+				textBox.Focus();
+				textBox.Text = "1";
 				MessageBox.Show("输入不能为空！");
 			}
 			else
 			{
 				//正则表达式
-				if(!System.Text.RegularExpressions.Regex.IsMatch(form.Text,"^\\d+$"))
+				if(!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text,"^\\d+$"))
 				{
-					form.Focus();
-					form.Text = "1";
+					textBox.Focus();
+					textBox.Text = "1";
 					MessageBox.Show("输入必须为非负整数！");
 				}
 				else
 				{
 					int value;
-					if(!int.TryParse(form.Text, out value) || value < 1 || value > 32767)
+					if(!int.TryParse(textBox.Text, out value) || value < 1 || value > 32767)
 					{
-						form.Focus();
-						form.Text = "1";
+						textBox.Focus();
+						textBox.Text = "1";
 						MessageBox.Show("输入数据取值范围必须在1至32767之间！");
 					}
 				}
@@ -643,30 +643,30 @@ namespace Simulator
 		/// <param name="e"></param>
 		private void tB_Leave_type0To255(object sender,EventArgs e)
 		{
-			TextBox form = (TextBox)sender;
+			TextBox textBox = (TextBox)sender;
 			//如果为空不允许
-			if(form.Text.Trim() == "")
+			if(textBox.Text.Trim() == "")
 			{
-				form.Focus();
-				form.Text = "0";
+				textBox.Focus();
+				textBox.Text = "0";
 				MessageBox.Show("输入不能为空！");
 			}
 			else
 			{
 				//正则表达式
-				if(!System.Text.RegularExpressions.Regex.IsMatch(form.Text,"^\\d+$"))
+				if(!System.Text.RegularExpressions.Regex.IsMatch(textBox.Text,"^\\d+$"))
 				{
-					form.Focus();
-					form.Text = "0";
+					textBox.Focus();
+					textBox.Text = "0";
 					MessageBox.Show("输入必须为无符号整数！");
 				}
 				else
 				{
 					int value;
-					if(!int.TryParse(form.Text, out value) || value < 0 || value > 255)
+					if(!int.TryParse(textBox.Text, out value) || value < 0 || value > 255)
 					{
-						form.Focus();
-						form.Text = "0";
+						textBox.Focus();
+						textBox.Text = "0";
 						MessageBox.Show("输入数据取值范围必须在0至255之间！");
 					}
 				}
