@@ -25,7 +25,7 @@ namespace Simulator
                 
                 // 54 and 0x36 are the same register. Clearing bit 5 (mask 0xDF) goes with the
                 // switch to PC, and setting it (value 32, below) goes with the switch back.
-                // RunWrite1 handles this bit the same way from Ctrl_flag.
+                // ParamWriteThread handles this bit the same way from Ctrl_flag.
                 this.registerList[54] &= 0xDF ;
                 // Waits on commuFinishEvent before writing register 0x36, so this frame goes out
                 // only after the current exchange.
@@ -173,8 +173,8 @@ namespace Simulator
         {
             if (this.xStatus_StatusLabel.Text != "Com.Failure！")
             {
-                Thread RunWrite = new Thread(new ThreadStart(RunWrite1));
-                // Waits for the previous group write. RunWrite1 sets groupWriteEvent at the end of
+                Thread RunWrite = new Thread(new ThreadStart(ParamWriteThread));
+                // Waits for the previous group write. ParamWriteThread sets groupWriteEvent at the end of
                 // a completed run.
                 groupWriteEvent.WaitOne();
                 RunWrite.Start();
@@ -196,7 +196,7 @@ namespace Simulator
                     groupSendFlag = true;
                     commuFinishEvent.WaitOne();
 
-                    // Index 4 is the mode RunWrite1 encodes as 0xC4. Speed targets are sent only
+                    // Index 4 is the mode ParamWriteThread encodes as 0xC4. Speed targets are sent only
                     // in that mode.
                     if (cB_Select.SelectedIndex == 4)
                     {
@@ -286,7 +286,7 @@ namespace Simulator
                     groupSendFlag = true;
                     commuFinishEvent.WaitOne();
 
-                    // Index 6 is the mode RunWrite1 encodes as 0xC1.
+                    // Index 6 is the mode ParamWriteThread encodes as 0xC1.
                     if (cB_Select.SelectedIndex == 6)
                     {
                         label_runControl.Text = "Target current writing";
@@ -348,7 +348,7 @@ namespace Simulator
         {
         }
 
-        private void RunWrite1()
+        private void ParamWriteThread()
         {  
  
             try

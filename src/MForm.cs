@@ -60,7 +60,7 @@ namespace Simulator
         }
 
         //定义一个数组用来存当前的状态
-        private int[] flag = new int[6];
+        private int[] faultFlags = new int[6];
 		
 		#endregion
 		List<TextBox> m_tBList = new List<TextBox>();
@@ -149,7 +149,7 @@ namespace Simulator
 
             for (int i = 0; i < 6; i++)
             {
-                flag[i] = 0;
+                faultFlags[i] = 0;
             }
 
             // The order of these adds is the line order of saved and loaded parameter files.
@@ -1170,99 +1170,99 @@ namespace Simulator
             {
                 if (NumberTransfer.ToBinary(statusValue).Substring(6, 1) == "1")
                 {
-                    // flag keeps the last state shown for each fault, so the image only changes on
+                    // faultFlags keeps the last state shown for each fault, so the image only changes on
                     // a transition.
-                    if (flag[0] != 1)
+                    if (faultFlags[0] != 1)
                     {
-                        flag[0] = 1;
+                        faultFlags[0] = 1;
                         Overcurrent_StatusLabel.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(6, 1) == "0")
                 {
-                    if (flag[0] != 0)
+                    if (faultFlags[0] != 0)
                     {
-                        flag[0] = 0;
+                        faultFlags[0] = 0;
                         Overcurrent_StatusLabel.Image = imageList1.Images[16];
                     }
                 }
                 if (NumberTransfer.ToBinary(statusValue).Substring(3, 1) == "1")
                 {
-                    if (flag[1] != 1)
+                    if (faultFlags[1] != 1)
                     {
-                        flag[1] = 1;
+                        faultFlags[1] = 1;
                         Overheat_StatusLabel.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(3, 1) == "0")
                 {
-                    if (flag[1] != 0)
+                    if (faultFlags[1] != 0)
                     {
-                        flag[1] = 0;
+                        faultFlags[1] = 0;
                         Overheat_StatusLabel.Image = imageList1.Images[16];
                     }
                 }
                 if (NumberTransfer.ToBinary(statusValue).Substring(1, 1) == "1")
                 {
-                    if (flag[2] != 1)
+                    if (faultFlags[2] != 1)
                     {
-                        flag[2] = 1;
+                        faultFlags[2] = 1;
                         Overload_StatusLabel.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(1, 1) == "0")
                 {
-                    if (flag[2] != 0)
+                    if (faultFlags[2] != 0)
                     {
-                        flag[2] = 0;
+                        faultFlags[2] = 0;
                         Overload_StatusLabel.Image = imageList1.Images[16];
                     }
                 }
                 if (NumberTransfer.ToBinary(statusValue).Substring(4, 1) == "1")
                 {
-                    if (flag[3] != 1)
+                    if (faultFlags[3] != 1)
                     {
-                        flag[3] = 1;
+                        faultFlags[3] = 1;
                         encoderStatusLabel1.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(4, 1) == "0")
                 {
-                    if (flag[3] != 0)
+                    if (faultFlags[3] != 0)
                     {
-                        flag[3] = 0;
+                        faultFlags[3] = 0;
                         encoderStatusLabel1.Image = imageList1.Images[16];
                     }
                 }
                 if (NumberTransfer.ToBinary(statusValue).Substring(5, 1) == "1")
                 {
-                    if (flag[4] != 1)
+                    if (faultFlags[4] != 1)
                     {
-                        flag[4] = 1;
+                        faultFlags[4] = 1;
                         OverPressureStatusLabel1.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(5, 1) == "0")
                 {
-                    if (flag[4] != 0)
+                    if (faultFlags[4] != 0)
                     {
-                        flag[4] = 0;
+                        faultFlags[4] = 0;
                         OverPressureStatusLabel1.Image = imageList1.Images[16];
                     }
                 }
                 if (NumberTransfer.ToBinary(statusValue).Substring(2, 1) == "1")
                 {
-                    if (flag[5] != 1)
+                    if (faultFlags[5] != 1)
                     {
-                        flag[5] = 1;
+                        faultFlags[5] = 1;
                         UnderPressureStatusLabel1.Image = imageList1.Images[1];
                     }
                 }
                 else if (NumberTransfer.ToBinary(statusValue).Substring(2, 1) == "0")
                 {
-                    if (flag[5] != 0)
+                    if (faultFlags[5] != 0)
                     {
-                        flag[5] = 0;
+                        faultFlags[5] = 0;
                         UnderPressureStatusLabel1.Image = imageList1.Images[16];
                     }
                 }

@@ -10,7 +10,7 @@ namespace Simulator.Tests
 {
     public class DriveTests
     {
-        /// <summary>RunWrite1's register list, in send order.</summary>
+        /// <summary>ParamWriteThread's register list, in send order.</summary>
         private static readonly int[] DownloadOrder =
         {
             26, 27, 28, 22, 23, 64, 65, 66, 29, 10, 9, 2, 48, 50, 51, 81, 32, 33, 34,
@@ -67,7 +67,7 @@ namespace Simulator.Tests
                 Assert.Equal("state:PC", h.Text("Control_StatusLabel"));
                 Assert.Equal("Switch to PLC control", h.Text("bt_CtrlSwitch"));
                 // over-current, overheat, overload, encoder, over-pressure, under-pressure
-                Assert.Equal(new[] { 0, 0, 1, 1, 0, 0 }, h.Get<int[]>("flag"));
+                Assert.Equal(new[] { 0, 0, 1, 1, 0, 0 }, h.Get<int[]>("faultFlags"));
 
                 // A reply cut short after the high word of a position is parsed without error.
                 MethodInfo parse = typeof(MForm).GetMethod("ReadReturnValueByte", BindingFlags.Instance | BindingFlags.NonPublic);
@@ -379,10 +379,10 @@ namespace Simulator.Tests
                 h.Drive.RaiseFault("overcurrent");
                 h.Drive.Registers[0x05] = 500;
                 h.OpenPort();
-                MFormHarness.WaitUntil(() => h.Get<int[]>("flag")[0] == 1 && h.Text("tB_PosGiv") == "500", "the fault and the position");
+                MFormHarness.WaitUntil(() => h.Get<int[]>("faultFlags")[0] == 1 && h.Text("tB_PosGiv") == "500", "the fault and the position");
                 h.Click("bt_ZeroPos");
                 h.Click("bt_ErrorClr");
-                MFormHarness.WaitUntil(() => h.Get<int[]>("flag")[0] == 0, "the fault to clear");
+                MFormHarness.WaitUntil(() => h.Get<int[]>("faultFlags")[0] == 0, "the fault to clear");
                 h.Click("bt_PosClr");
                 MFormHarness.WaitUntil(() => h.Text("tB_PosGiv") == "0", "the position to clear");
                 Assert.Equal(new[] { 83, 74, 76 }, h.TakeWrites());
