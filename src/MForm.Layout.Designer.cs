@@ -1078,7 +1078,7 @@ namespace Simulator
             tB_1D_PLimit.Size = new System.Drawing.Size(40, 21);
             tB_1D_PLimit.TabIndex = 139;
             tB_1D_PLimit.Text = "3000";
-            tB_1D_PLimit.Leave += tB_Leave_type1To6000;
+            tB_1D_PLimit.Leave += tB_Leave_type1To10000;
             // 
             // label215
             // 
@@ -1378,7 +1378,7 @@ namespace Simulator
             tB_06_HostVRef_2.Size = new System.Drawing.Size(79, 21);
             tB_06_HostVRef_2.TabIndex = 95;
             tB_06_HostVRef_2.Text = "0";
-            tB_06_HostVRef_2.Leave += tB_Leave_type_5000To5000;
+            tB_06_HostVRef_2.Leave += tB_Leave_type_10000To10000;
             // 
             // label418
             // 

@@ -358,7 +358,7 @@ namespace Simulator
             helpform fm = new helpform();
             fm.ShowDialog();
         }
-        private void tB_Leave_type_5000To5000(object sender, EventArgs e)
+        private void tB_Leave_type_10000To10000(object sender, EventArgs e)
         {
             TextBox textBox = (TextBox)sender;
             double value;
@@ -571,11 +571,11 @@ namespace Simulator
                 MessageBox.Show("The range of input data must be between -2147483648 and 2147483647！");
             }
         }
-            /// <summary>
-            /// Digits with an optional minus sign, checked against 1 to 10001. On failure the box
-            /// is reset to 1.
-            /// </summary>
-            private void tB_Leave_type1To6000(object sender, EventArgs e)
+        /// <summary>
+        /// Digits with an optional minus sign, checked against 1 to 10001. On failure the box
+        /// is reset to 1.
+        /// </summary>
+        private void tB_Leave_type1To10000(object sender, EventArgs e)
         {
             TextBox textBox = (TextBox)sender;
             int value;
