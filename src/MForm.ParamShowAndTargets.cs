@@ -98,7 +98,7 @@ namespace Simulator
                         this.tB_26_X.Text = System.Convert.ToString(values[43]);
 
                     else if (addresses[m] == 0x30)
-                        this.tB_30_Cur_Rate.Text = System.Convert.ToString(System.Convert.ToInt32(values[24]));
+                        this.tB_30_Cur_Rate.Text = System.Convert.ToString(values[24]);
 
                     else if (addresses[m] == 0x32)
                         this.tB_32_Num.Text = System.Convert.ToString(values[30]);
@@ -472,7 +472,7 @@ namespace Simulator
                         {
                             // Negative targets are sent as 32-bit two's complement. For example -1
                             // becomes 4294967295, which splits into 65535 and 65535.
-                            position = System.Convert.ToInt64(position + 4294967296 );//4294967296 = 65536 * 65536
+                            position += 4294967296;//4294967296 = 65536 * 65536
                         }
                         // For example 100000 splits into high 1 and low 34464.
                         int positionHigh = System.Convert.ToInt32(position / 65536);

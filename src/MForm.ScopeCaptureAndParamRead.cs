@@ -3,7 +3,6 @@ using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using System.Threading;
 using System.Drawing;
-using Simulator;
 using System.Collections.Generic;
 
 namespace Simulator
@@ -68,7 +67,7 @@ namespace Simulator
                     {
                         // Selections 6 and 7 are rescaled by 6000/16384 and rounded half away from
                         // zero. For example, 8192 becomes 3000 and -8192 becomes -3000.
-                        double c = ((double)a * 6.0) * 1000 / 16384;
+                        double c = a * 6.0 * 1000 / 16384;
                         if (c < 0)
                             a = (int)(c - 0.5);
                         else
@@ -439,8 +438,8 @@ namespace Simulator
 
                 int interval1 = maxY1 - minY1;
                 int interval2 = maxY2 - minY2;
-                float axisMiddle1 = ((float)maxY1 + (float)minY1) / 2;
-                float axisMiddle2 = ((float)maxY2 + (float)minY2) / 2;
+                float axisMiddle1 = ((float)maxY1 + minY1) / 2;
+                float axisMiddle2 = ((float)maxY2 + minY2) / 2;
 
                 // One point is allocated per sample from minX to maxX. m_IntListA and m_IntListB
                 // must therefore hold at least maxX + 1 values.
@@ -508,8 +507,8 @@ namespace Simulator
 
                 int interval1 = maxY1 - minY1;
                 int interval2 = maxY2 - minY2;
-                float axisMiddle1 = ((float)maxY1 + (float)minY1) / 2;
-                float axisMiddle2 = ((float)maxY2 + (float)minY2) / 2;
+                float axisMiddle1 = ((float)maxY1 + minY1) / 2;
+                float axisMiddle2 = ((float)maxY2 + minY2) / 2;
 
                 this.nsc1.Point1 = new PointF[maxX - minX + 1];
                 this.nsc1.Point2 = new PointF[maxX - minX + 1];

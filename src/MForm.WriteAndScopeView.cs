@@ -57,7 +57,7 @@ namespace Simulator
         private void ReadReturnValueByte(byte[] data)
         { 
             //读状态字母
-            this.statusInt = Convert.ToInt32(data[1]) * 256 + data[2];
+            this.statusInt = data[1] * 256 + data[2];
             
             // 读模拟量     
             if (data.Length > 0x04)
@@ -150,16 +150,15 @@ namespace Simulator
         {
             // Negative values become 16-bit two's complement: -1 becomes 65535 and goes out as
             // bytes 0xFF 0xFF. The value must lie in -32768..65535 to fit the two data bytes.
-            int valueTemp = value;
-            if (valueTemp < 0)
+            if (value < 0)
             {
-                valueTemp += 65536;
+                value += 65536;
             }
             // Frame layout is id, high byte, low byte, checksum.
             byte[] sendBytes = new byte[4];
             sendBytes[0] = (byte)id;
-            sendBytes[1] = (byte)(valueTemp / 256);
-            sendBytes[2] = (byte)(valueTemp % 256);
+            sendBytes[1] = (byte)(value / 256);
+            sendBytes[2] = (byte)(value % 256);
             // The checksum covers only the first three bytes, not its own slot.
             byte[] sendBytes1 = new byte[sendBytes.Length - 1];
             Array.Copy(sendBytes, sendBytes1, sendBytes.Length - 1);
@@ -442,7 +441,7 @@ namespace Simulator
                 // Packs the high and low fields into one word: H 1 and L 44 give 300.
                 registerList[xRegIndex[9]] = Convert.ToInt32(tB_0A_SpdAcc_H.Text) * 256 + Convert.ToInt32(tB_0A_SpdAcc_L.Text);
                 registerList[xRegIndex[10]] = Convert.ToInt32(tB_09_PosAcc_H.Text) * 256 + Convert.ToInt32(tB_09_PosAcc_L.Text);
-                registerList[xRegIndex[12]] = Convert.ToInt32(Convert.ToInt32(tB_30_Cur_Rate.Text));
+                registerList[xRegIndex[12]] = Convert.ToInt32(tB_30_Cur_Rate.Text);
                 registerList[xRegIndex[13]] = Convert.ToInt32(tB_32_Num.Text);
                 registerList[xRegIndex[14]] = Convert.ToInt32(tB_33_Den.Text);
                 registerList[xRegIndex[16]] = Convert.ToInt32(tB_20_Enc.Text);
@@ -566,7 +565,7 @@ namespace Simulator
                 tB_X1_Arbor.Text = (
                     (float)(e.X + 1)
                     *
-                    (float)(System.Convert.ToInt32(tB_XMax.Text) - System.Convert.ToInt32(tB_XMin.Text))
+                    (System.Convert.ToInt32(tB_XMax.Text) - System.Convert.ToInt32(tB_XMin.Text))
                     /
                     nsc1.ClientSize.Width
                     +
@@ -575,16 +574,16 @@ namespace Simulator
                 tB_Y2_Arbor.Text = (
                     (float)(nsc1.ClientSize.Height - e.Y)
                     *
-                    (float)(System.Convert.ToInt32(tB_Y2Max.Text) - System.Convert.ToInt32(tB_Y2Min.Text))
+                    (System.Convert.ToInt32(tB_Y2Max.Text) - System.Convert.ToInt32(tB_Y2Min.Text))
                     /
                     nsc1.ClientSize.Height
                     +
-                    (float)System.Convert.ToInt32(tB_Y2Min.Text)
+                    System.Convert.ToInt32(tB_Y2Min.Text)
                     ).ToString("0.0");
                 tB_X2_Arbor.Text = (
                     (float)(e.X + 1)
                     *
-                    (float)(System.Convert.ToInt32(tB_XMax.Text) - System.Convert.ToInt32(tB_XMin.Text))
+                    (System.Convert.ToInt32(tB_XMax.Text) - System.Convert.ToInt32(tB_XMin.Text))
                     /
                     nsc1.ClientSize.Width
                     +

@@ -923,15 +923,13 @@ namespace Simulator
         /// </summary>
         private void bitSet(int id, int index, bool flag)
         {
-            //位标记
-            int  tempInt = 1;
             if (flag)
             {
-                registerList[id] = registerList[id] | (tempInt << index);
+                registerList[id] = registerList[id] | (1 << index);
             }
             else
             {
-                registerList[id] = registerList[id] & ~(tempInt << index);
+                registerList[id] = registerList[id] & ~(1 << index);
             }
         }
 
