@@ -530,62 +530,62 @@ namespace Simulator
         }
         /// <summary>
         /// flag true places a label at each grid line and hides any label past the control's edge.
-        /// flag false hides all of them. All three lists hold 13 labels, so ls1.Count covers ls2
-        /// and ls3.
+        /// flag false hides all of them. All three lists hold 13 labels, so xLabels.Count covers
+        /// y1Labels and y2Labels.
         /// </summary>
         private void RefreshTags(bool flag)
         {
-            List<System.Windows.Forms.Label> ls1 = new List<Label>() { lb_x2_0,lb_x2_1,lb_x2_2,lb_x2_3,lb_x2_4,lb_x2_5,lb_x2_6,lb_x2_7,
+            List<System.Windows.Forms.Label> xLabels = new List<Label>() { lb_x2_0,lb_x2_1,lb_x2_2,lb_x2_3,lb_x2_4,lb_x2_5,lb_x2_6,lb_x2_7,
                                                                       lb_x2_8,lb_x2_9,lb_x2_10,lb_x2_11,lb_x2_12};
-            List<System.Windows.Forms.Label> ls2 = new List<Label>() { lb_y1_0,lb_y1_1,lb_y1_2,lb_y1_3,lb_y1_4,lb_y1_5,lb_y1_6,lb_y1_7,
+            List<System.Windows.Forms.Label> y1Labels = new List<Label>() { lb_y1_0,lb_y1_1,lb_y1_2,lb_y1_3,lb_y1_4,lb_y1_5,lb_y1_6,lb_y1_7,
                                                                        lb_y1_8,lb_y1_9,lb_y1_10,lb_y1_11,lb_y1_12};
-            List<System.Windows.Forms.Label> ls3 = new List<Label>() { lb_y2_0,lb_y2_1,lb_y2_2,lb_y2_3,lb_y2_4,lb_y2_5,lb_y2_6,lb_y2_7,
+            List<System.Windows.Forms.Label> y2Labels = new List<Label>() { lb_y2_0,lb_y2_1,lb_y2_2,lb_y2_3,lb_y2_4,lb_y2_5,lb_y2_6,lb_y2_7,
                                                                        lb_y2_8,lb_y2_9,lb_y2_10,lb_y2_11,lb_y2_12};
             if (flag == true)
             {
                 try
                 {
-                    for (int i = 0; i < ls1.Count; i++)
+                    for (int i = 0; i < xLabels.Count; i++)
                     {
                         // Label i sits at InitPosX + i * GridWidth from the left edge of the plot.
                         if (m_lblxPosition + (int)nsc1.InitPosX + i * nsc1.GridWidth <= m_lblxPosition + nsc1.Size.Width)
                         {
-                            ls1[i].Visible = true;
-                            ls1[i].Text = (m_gridInitPosX + i * m_gridHeightX).ToString("0.0");
-                            ls1[i].Location = new Point((int)(m_lblxPosition + (int)nsc1.InitPosX + i * nsc1.GridWidth), ls1[0].Location.Y);
+                            xLabels[i].Visible = true;
+                            xLabels[i].Text = (m_gridInitPosX + i * m_gridHeightX).ToString("0.0");
+                            xLabels[i].Location = new Point((int)(m_lblxPosition + (int)nsc1.InitPosX + i * nsc1.GridWidth), xLabels[0].Location.Y);
                         }
                         else
                         {
-                            ls1[i].Visible = false;
+                            xLabels[i].Visible = false;
                         }
                     }
 
-                    for (int i = 0; i < ls2.Count; i++)
+                    for (int i = 0; i < y1Labels.Count; i++)
                     {
                         // Y labels count upward from m_lblyPosition, one grid step apart.
                         if (m_lblyPosition - (int)(i * nsc1.GridHeight + nsc1.InitPosY1) >= m_lblyPosition - nsc1.Size.Height)
                         {
-                            ls2[i].Visible = true;
-                            ls2[i].Text = (m_gridInitPos1 + i * m_gridHeight1).ToString("0.0");
-                            ls2[i].Location = new Point(ls2[0].Location.X, m_lblyPosition - (int)(i * nsc1.GridHeight + nsc1.InitPosY1));
+                            y1Labels[i].Visible = true;
+                            y1Labels[i].Text = (m_gridInitPos1 + i * m_gridHeight1).ToString("0.0");
+                            y1Labels[i].Location = new Point(y1Labels[0].Location.X, m_lblyPosition - (int)(i * nsc1.GridHeight + nsc1.InitPosY1));
                         }
                         else
                         {
-                            ls2[i].Visible = false;
+                            y1Labels[i].Visible = false;
                         }
                     }
 
-                    for (int i = 0; i < ls3.Count; i++)
+                    for (int i = 0; i < y2Labels.Count; i++)
                     {
                         if (m_lblyPosition - (int)(i * nsc1.GridHeight2 + nsc1.InitPosY2) >= m_lblyPosition - nsc1.Size.Height)
                         {
-                            ls3[i].Visible = true;
-                            ls3[i].Text = (m_gridInitPos2 + i * m_gridHeight2).ToString("0.0");
-                            ls3[i].Location = new Point(ls3[0].Location.X, m_lblyPosition - (int)(i * nsc1.GridHeight2 + nsc1.InitPosY2));
+                            y2Labels[i].Visible = true;
+                            y2Labels[i].Text = (m_gridInitPos2 + i * m_gridHeight2).ToString("0.0");
+                            y2Labels[i].Location = new Point(y2Labels[0].Location.X, m_lblyPosition - (int)(i * nsc1.GridHeight2 + nsc1.InitPosY2));
                         }
                         else
                         {
-                            ls3[i].Visible = false;
+                            y2Labels[i].Visible = false;
                         }
                     }
                 }
@@ -596,11 +596,11 @@ namespace Simulator
             }
             else
             {
-                for (int i = 0; i < ls1.Count; i++)
+                for (int i = 0; i < xLabels.Count; i++)
                 {
-                    ls1[i].Visible = false;
-                    ls2[i].Visible = false;
-                    ls3[i].Visible = false;
+                    xLabels[i].Visible = false;
+                    y1Labels[i].Visible = false;
+                    y2Labels[i].Visible = false;
                 }
             }
         }

@@ -173,8 +173,8 @@ namespace Simulator
             if (this.xStatus_StatusLabel.Text != "Com.Failure！")
             {
                 Thread RunWrite = new Thread(new ThreadStart(ParamWriteThread));
-                // Waits for the previous group write. ParamWriteThread sets groupWriteEvent at the end of
-                // a completed run.
+                // Waits for the previous group write. ParamWriteThread sets groupWriteEvent at the
+                // end of a completed run.
                 groupWriteEvent.WaitOne();
                 RunWrite.Start();
  
@@ -195,8 +195,8 @@ namespace Simulator
                     groupSendFlag = true;
                     commuFinishEvent.WaitOne();
 
-                    // Index 4 is the mode ParamWriteThread encodes as 0xC4. Speed targets are sent only
-                    // in that mode.
+                    // Index 4 is the mode ParamWriteThread encodes as 0xC4. Speed targets are sent
+                    // only in that mode.
                     if (cB_Select.SelectedIndex == 4)
                     {
                         label_runControl.Text = "Target speed writing";
@@ -629,28 +629,28 @@ namespace Simulator
         {
             // Several channel boxes share this handler; sender decides which one is checked. It
             // accepts an optional minus sign and values from -32767 to 32767.
-            TextBox currentEditCell = (TextBox)sender ;
+            TextBox textBox = (TextBox)sender ;
             try
             {
-                if (currentEditCell.Text.Trim() == "")
+                if (textBox.Text.Trim() == "")
                 {
-                    currentEditCell.Focus();
-                    MessageBox.Show(currentEditCell.Name + "输入不能为空！");
+                    textBox.Focus();
+                    MessageBox.Show(textBox.Name + "输入不能为空！");
                 }
-                else if (!Regex.IsMatch(currentEditCell.Text, @"^-?\d+$"))
+                else if (!Regex.IsMatch(textBox.Text, @"^-?\d+$"))
                 {
-                    currentEditCell.Focus();
-                    MessageBox.Show(currentEditCell.Name + " 输入必须为整数数据！");
+                    textBox.Focus();
+                    MessageBox.Show(textBox.Name + " 输入必须为整数数据！");
                 }
-                else if (Convert.ToInt32(currentEditCell.Text) < -32767 || Convert.ToInt32(currentEditCell.Text) > 32767)
+                else if (Convert.ToInt32(textBox.Text) < -32767 || Convert.ToInt32(textBox.Text) > 32767)
                 {
-                    currentEditCell.Focus();
-                    MessageBox.Show(currentEditCell.Name + " 取值范围必须在-32767至32767之间！");
+                    textBox.Focus();
+                    MessageBox.Show(textBox.Name + " 取值范围必须在-32767至32767之间！");
                 }
             }
             catch (Exception ex)
             {
-                currentEditCell.Text = "0";
+                textBox.Text = "0";
                 MessageBox.Show(ex.Message);
             }
         }

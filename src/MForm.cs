@@ -1168,8 +1168,8 @@ namespace Simulator
             {
                 if (NumberTransfer.ToBinary(statusValue).Substring(6, 1) == "1")
                 {
-                    // faultFlags keeps the last state shown for each fault, so the image only changes on
-                    // a transition.
+                    // faultFlags keeps the last state shown for each fault, so the image only changes
+                    // on a transition.
                     if (faultFlags[0] != 1)
                     {
                         faultFlags[0] = 1;
