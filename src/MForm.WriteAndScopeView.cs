@@ -544,7 +544,7 @@ namespace Simulator
             catch (Exception ex)
             {
                 progressBarClear();
-                MessageBox.Show(ex.Message);
+                ShowOnUiThread(ex.Message);
             }
         }
 

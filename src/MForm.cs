@@ -399,7 +399,7 @@ namespace Simulator
 					// Nothing was sent: the token goes back, as after a failed send.
 					groupSendFlag = false;
 					commuFinishEvent.Set();
-					MessageBox.Show("Serial port not opened！");
+					ShowOnUiThread("Serial port not opened！");
 				}
 				
 			}
@@ -407,9 +407,22 @@ namespace Simulator
 			{
 				groupSendFlag = false;
 				commuFinishEvent.Set();
-				MessageBox.Show(ex.Message);
+				ShowOnUiThread(ex.Message);
 			}
 
+		}
+
+		/// <summary>
+		/// Shows a message on the UI thread. A message box of a worker thread re-enables the window
+		/// from that thread when it closes, which under Mono corrupts memory while the window
+		/// paints; the worker goes on without waiting for the answer.
+		/// </summary>
+		private void ShowOnUiThread(string text)
+		{
+			if (!InvokeRequired)
+				MessageBox.Show(text);
+			else if (IsHandleCreated)
+				BeginInvoke(new MethodInvoker(delegate { MessageBox.Show(text); }));
 		}
 			
 
@@ -451,7 +464,7 @@ namespace Simulator
             catch (Exception ex)
             {
                 groupSendFlag = false;
-                MessageBox.Show(ex.Message);
+                ShowOnUiThread(ex.Message);
 
             }
             finally
@@ -1069,11 +1082,16 @@ namespace Simulator
             }
             catch (Exception ex)
             {
-                if (xStatus_StatusLabel.Text != "State:Failure")
+                // Shown on the UI thread, as in ShowOnUiThread; the status is set first, so a
+                // second failed poll shows no second message.
+                if (xStatus_StatusLabel.Text != "State:Failure" && IsHandleCreated)
                 {
-                    MessageBox.Show(ex.Message);
-                    xStatus_StatusLabel.Image = imageList1.Images[16];
-                    xStatus_StatusLabel.Text = "State:Failure";
+                    BeginInvoke(new MethodInvoker(delegate
+                    {
+                        xStatus_StatusLabel.Image = imageList1.Images[16];
+                        xStatus_StatusLabel.Text = "State:Failure";
+                        MessageBox.Show(ex.Message);
+                    }));
                 }
                 m_StateErrorFlag = true;
             }

@@ -262,7 +262,12 @@ namespace Simulator.Tests
             {
                 h.Drive.Registers[0x31] = 15020;
                 h.OpenPort();
-                Assert.StartsWith("The debugging software is inconsistent with the driver version", h.ClickAnswering("btn_RunWrite"));
+                h.BeginClick("btn_RunWrite");
+                // Shown on the window's thread: a box of the download thread re-enables the window
+                // from there when it closes, which under Mono corrupts memory.
+                Form box = MFormHarness.WaitForm("MessageBoxForm");
+                Assert.False((bool)box.Invoke((Func<bool>)(() => h.Form.InvokeRequired)));
+                Assert.StartsWith("The debugging software is inconsistent with the driver version", MFormHarness.AnswerMessage());
                 Assert.Equal("写入失败", h.Text("label_runControl"));
                 Assert.Empty(h.TakeWrites());
             }
