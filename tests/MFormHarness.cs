@@ -238,15 +238,28 @@ namespace Simulator.Tests
                         AnswerMessage();
                     }
                 }
-                if (!Form.IsDisposed)
+                // A message box on the window's thread (such as a poll cut short by closing the
+                // port) disables the window, and a disabled window ignores Close: boxes are
+                // answered and Close repeated until the thread ends, so that no window of this
+                // test draws text beside the next one's (libgdiplus's fonts are not thread-safe).
+                DateTime closeEnd = DateTime.Now.AddSeconds(30);
+                while (m_ui.IsAlive && DateTime.Now < closeEnd)
                 {
-                    Form.BeginInvoke((Action)(() => Form.Close()));
+                    while (Showing("MessageBoxForm"))
+                    {
+                        AnswerMessage();
+                    }
+                    try
+                    {
+                        if (!Form.IsDisposed) Form.BeginInvoke((Action)(() => Form.Close()));
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // The window closed in between.
+                    }
+                    m_ui.Join(1000);
                 }
-                m_ui.Join(10000);
-                while (Showing("MessageBoxForm"))
-                {
-                    AnswerMessage();
-                }
+                Assert.False(m_ui.IsAlive, "main window did not close");
             }
             finally
             {
